@@ -2,7 +2,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
 {
     using System;
     using RFmxInstrMXInternal = NationalInstruments.RFmx.InstrMX.Internal;
-    using RFmxInstrMXRestrictedSessionManager = RFmxInstrMXInternal.RFmxInstrMXRestrictedSessionManager;
+    using RFmxInstrMXRestrictedSessionManager = NationalInstruments.RFmx.InstrMX.Internal.RFmxInstrMXRestrictedSessionManager;
     using RFmxLteGrpc = NationalInstruments.RFmx.LteGrpc.Internal;
     internal sealed partial class RFmxLteMXGrpcImpl :  IRFmxLteMXImpl
     {
