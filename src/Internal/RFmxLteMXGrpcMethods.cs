@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Google.Protobuf.Collections;
 using NationalInstruments.Grpc.NiRFmxLTE;
-using NationalInstruments.RFmx.InstrMX.Internal;
+using NationalInstruments.RFmx.InstrGrpc.Internal;
 
 namespace NationalInstruments.RFmx.LteGrpc.Internal
 {
