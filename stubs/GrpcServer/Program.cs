@@ -4,6 +4,7 @@ using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Server.Kestrel.Core;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Hosting;
+using Microsoft.Extensions.Logging;
 
 namespace GrpcServer
 {
@@ -22,6 +23,7 @@ namespace GrpcServer
             var builder = WebApplication.CreateBuilder();
             builder.WebHost.UseUrls(address);
             builder.WebHost.ConfigureKestrel(kestrel => kestrel.ConfigureEndpointDefaults(endpoint => endpoint.Protocols = HttpProtocols.Http2));
+            builder.Logging.SetMinimumLevel(LogLevel.Warning);
             builder.Services.AddGrpc();
             var app = builder.Build();
             app.MapGrpcService<NiRFmxInstrService>();
