@@ -494,10 +494,12 @@ static int32_t attr(void* h, const char* sel, int32_t id, int type, int set, int
 
 int32_t RFmxLTE_GetAttributeString(void* h, const char* sel, int32_t attributeID, int32_t arraySize, char* attrVal)
 { return attr(h, sel, attributeID, 's', 0, NULL, NULL, NULL, attrVal, arraySize); }
+/* Result attributes (the block 0x00B01000 to 0x00B01FFF) come from the selector's result record, like the fetches. */
+#define IS_RESULT(id) (((id) & ~0xFFF) == 0x00B01000)
 int32_t RFmxLTE_GetAttributeF64(void* h, const char* sel, int32_t attributeID, double* attrVal)
-{ return attr(h, sel, attributeID, 'd', 0, NULL, attrVal, NULL, NULL, 0); }
+{ return IS_RESULT(attributeID) ? nis_fetch(h, sel, "d", attrVal) : attr(h, sel, attributeID, 'd', 0, NULL, attrVal, NULL, NULL, 0); }
 int32_t RFmxLTE_GetAttributeI32(void* h, const char* sel, int32_t attributeID, int32_t* attrVal)
-{ return attr(h, sel, attributeID, 'i', 0, attrVal, NULL, NULL, NULL, 0); }
+{ return IS_RESULT(attributeID) ? nis_fetch(h, sel, "i", attrVal) : attr(h, sel, attributeID, 'i', 0, attrVal, NULL, NULL, NULL, 0); }
 int32_t RFmxLTE_SetAttributeString(void* h, const char* sel, int32_t attributeID, const char* attrVal)
 { return attr(h, sel, attributeID, 's', 1, NULL, NULL, attrVal, NULL, 0); }
 int32_t RFmxLTE_SetAttributeF64(void* h, const char* sel, int32_t attributeID, double attrVal)

@@ -1,5 +1,4 @@
 using NationalInstruments.RFmx.InstrMX;
-using NationalInstruments.RFmx.LteMX.Internal;
 using Xunit;
 
 namespace NationalInstruments.RFmx.LteMX.Tests
@@ -29,9 +28,9 @@ namespace NationalInstruments.RFmx.LteMX.Tests
         {
             using RFmxInstrMX instr = Rig.Open();
             RFmxLteMXModAccResults modAcc = Rig.Analyzed(instr).ModAcc.Results;
-            RFmxLteMXNativeMethods.SetAttributeF64(instr.DangerousGetSafeHandle(), "", (int)RFmxLteMXPropertyId.ModAccResultsMeanRmsCompositeEvm, 1.5);
             Assert.Equal(0, modAcc.GetMeanRmsCompositeEvm("", out double evm));
-            Assert.Equal(1.5, evm);
+            Assert.Equal(0, modAcc.GetPeakCompositeEvmSlotIndex("", out int slot));
+            Assert.Equal((Rig.Mean, Rig.I.Length), (evm, slot));
 
             modAcc.FetchCompositeEvm("", 10, out evm, out _, out _, out int symbol, out _, out _);
             Assert.Equal((Rig.Mean, Rig.I.Length), (evm, symbol));
