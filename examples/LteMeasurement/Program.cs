@@ -15,7 +15,7 @@ namespace LteMeasurement
         public static int Main(string[] args)
         {
             CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
-            using (RFmxInstrMX instr = args.Length > 0 ? new RFmxInstrMX(new Uri(args[0]), "RFSA1", "") : new RFmxInstrMX("RFSA1", ""))
+            using (RFmxInstrMX instr = args.Length > 0 ? new RFmxInstrMX(new Uri(args[0]), "Analyzer1", "") : new RFmxInstrMX("Analyzer1", ""))
             {
                 RFmxLteMX lte = instr.GetLteSignalConfiguration();
                 Console.WriteLine("Session: " + (args.Length > 0 ? "gRPC " + args[0] : "native driver"));

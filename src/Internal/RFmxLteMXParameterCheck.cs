@@ -31,7 +31,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         /// </summary>
         internal static void ValidateSignalNotEmpty(string signalName, string parameterName)
         {
-            if (string.IsNullOrWhiteSpace(signalName))
+            if (string.IsNullOrEmpty(signalName))
             {
                 throw new ArgumentException("The signal name must not be empty.", parameterName);
             }

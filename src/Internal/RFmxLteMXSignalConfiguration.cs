@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using NationalInstruments.RFmx.InstrMX;
@@ -35,10 +34,6 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         /// </summary>
         internal static RFmxLteMX GetLteSignalConfiguration(RFmxInstrMX instrSession, string signalName, bool cloning)
         {
-            if (instrSession == null)
-            {
-                throw new ArgumentNullException("instrSession");
-            }
             lock (SignalConfigurations)
             {
                 Dictionary<string, RFmxLteMX> signals = SignalConfigurations.GetOrCreateValue(instrSession);

@@ -21,7 +21,7 @@ namespace NationalInstruments.RFmx.LteMX.Tests
         /// <summary>A session on a resource name no other test uses.</summary>
         internal static RFmxInstrMX Open([CallerMemberName] string test = "")
         {
-            return new RFmxInstrMX("RFSA-" + test + "-" + Interlocked.Increment(ref _count), "");
+            return new RFmxInstrMX("Analyzer-" + test + "-" + Interlocked.Increment(ref _count), "");
         }
 
         internal static ComplexWaveform<ComplexSingle> Record()

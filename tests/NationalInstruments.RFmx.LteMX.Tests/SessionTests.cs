@@ -30,7 +30,7 @@ namespace NationalInstruments.RFmx.LteMX.Tests
                 lte.ConfigureAutoDmrsDetectionEnabled("", 1),
                 lte.ConfigureReferenceLevelUnits("", 0),
                 lte.ConfigureSubblockFrequencyDefinition("", 0),
-                lte.ConfigureDigitalEdgeTrigger("", "PXI_Trig0", 0, 0, true),
+                lte.ConfigureDigitalEdgeTrigger("", "Trigger0", 0, 0, true),
                 lte.ConfigureIQPowerEdgeTrigger("", "0", 0, -20, 0, 0, 0, 0, true),
                 lte.ConfigureSoftwareEdgeTrigger("", 0, true),
                 lte.DisableTrigger(""),
@@ -124,6 +124,7 @@ namespace NationalInstruments.RFmx.LteMX.Tests
         {
             using RFmxInstrMX instr = Rig.Open();
             Assert.Equal(0, instr.LteClearNoiseCalibrationDatabase(""));
+            Rig.Fails(-200020, "The signal configuration named in the selector string does not exist.", () => instr.LteClearNoiseCalibrationDatabase("signal::Nope"));
         }
 
         [Fact]
@@ -153,7 +154,7 @@ namespace NationalInstruments.RFmx.LteMX.Tests
         [Fact]
         public void InvalidSessionDropsTheResource()
         {
-            const string name = "RFSA-InvalidSession";
+            const string name = "Analyzer-InvalidSession";
             using RFmxInstrMX instr = new RFmxInstrMX(name, "");
             RFmxLteMX lte = instr.GetLteSignalConfiguration();
             new RFmxInstrMXHandle(instr.DangerousGetSafeHandle().DangerousGetHandle(), true).Dispose();
