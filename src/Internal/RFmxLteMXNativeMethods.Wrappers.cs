@@ -1315,8 +1315,8 @@ namespace NationalInstruments.RFmx.LteMX.Internal
 			{
 				return size;
 			}
-			StringBuilder buffer = new StringBuilder(size);
-			int status = RFmxLTE_GetAllNamedResultNames(instrumentHandle, selectorString, buffer, size, out actualSize, out defaultResultExistsPtr);
+			StringBuilder buffer = new StringBuilder(actualSize);
+			int status = RFmxLTE_GetAllNamedResultNames(instrumentHandle, selectorString, buffer, actualSize, out actualSize, out defaultResultExistsPtr);
 			resultNamesConcatenatedString = buffer.ToString();
 			return status;
 		}
