@@ -23,10 +23,9 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         public int ObwConfigureAveraging(string selectorString, int averagingEnabled, int averagingCount, int averagingType)
         {
             // The remote call is wrapped in a lambda so that TestForError invokes it, and the int
-            // it returns is what the caller receives. The casts target each value's own type, so
-            // values reach the service unchanged. A negative or out-of-range count is not rejected
-            // here and is left to the service.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.OBWCfgAveraging(_grpcSessionInfo, selectorString, unchecked((int)averagingEnabled), unchecked((int)averagingCount), unchecked((int)averagingType)));
+            // it returns is what the caller receives. Values reach the service unchanged. A negative
+            // or out-of-range count is not rejected here and is left to the service.
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.OBWCfgAveraging(_grpcSessionInfo, selectorString, averagingEnabled, averagingCount, averagingType));
 
         }
 
@@ -36,7 +35,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         {
             // rbw is sent even when rbwAuto selects automatic bandwidth; the service decides which
             // of the two applies.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.OBWCfgRBWFilter(_grpcSessionInfo, selectorString, unchecked((int)rbwAuto), unchecked((double)rbw), unchecked((int)rbwFilterType)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.OBWCfgRBWFilter(_grpcSessionInfo, selectorString, rbwAuto, rbw, rbwFilterType));
 
         }
 
@@ -46,7 +45,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         {
             // sweepTimeInterval is always sent together with sweepTimeAuto, whichever mode is
             // chosen.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.OBWCfgSweepTime(_grpcSessionInfo, selectorString, unchecked((int)sweepTimeAuto), unchecked((double)sweepTimeInterval)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.OBWCfgSweepTime(_grpcSessionInfo, selectorString, sweepTimeAuto, sweepTimeInterval));
 
         }
 
@@ -54,7 +53,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int SemConfigureAveraging(string selectorString, int averagingEnabled, int averagingCount, int averagingType)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgAveraging(_grpcSessionInfo, selectorString, unchecked((int)averagingEnabled), unchecked((int)averagingCount), unchecked((int)averagingType)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgAveraging(_grpcSessionInfo, selectorString, averagingEnabled, averagingCount, averagingType));
 
         }
 
@@ -66,7 +65,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
             // sees an empty input and an absent input the same way. A null array is also passed on
             // as null. Only the array's own length decides what is sent; arraySize does not affect
             // the request.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgComponentCarrierMaximumOutputPowerArray(_grpcSessionInfo, selectorString, unchecked((double[])((componentCarrierMaximumOutputPower != null && componentCarrierMaximumOutputPower.Length == 0) ? null : componentCarrierMaximumOutputPower))));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgComponentCarrierMaximumOutputPowerArray(_grpcSessionInfo, selectorString, (componentCarrierMaximumOutputPower != null && componentCarrierMaximumOutputPower.Length == 0) ? null : componentCarrierMaximumOutputPower));
 
         }
 
@@ -76,7 +75,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         {
             // This is the single-value form of the array call above. It sets one carrier's maximum
             // output power for the carrier named by selectorString.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgComponentCarrierMaximumOutputPower(_grpcSessionInfo, selectorString, unchecked((double)componentCarrierMaximumOutputPower)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgComponentCarrierMaximumOutputPower(_grpcSessionInfo, selectorString, componentCarrierMaximumOutputPower));
 
         }
 
@@ -86,7 +85,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         {
             // deltaFMaximum and aggregatedMaximumPower go out in the same request as the mask
             // type, even when that mask type may not use them.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgDownlinkMask(_grpcSessionInfo, selectorString, unchecked((int)downlinkMaskType), unchecked((double)deltaFMaximum), unchecked((double)aggregatedMaximumPower)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgDownlinkMask(_grpcSessionInfo, selectorString, downlinkMaskType, deltaFMaximum, aggregatedMaximumPower));
 
         }
 
@@ -96,7 +95,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         {
             // Changing the offset count here does not resize any per-offset arrays sent by the
             // other calls; each request is independent.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgNumberOfOffsets(_grpcSessionInfo, selectorString, unchecked((int)numberOfOffsets)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgNumberOfOffsets(_grpcSessionInfo, selectorString, numberOfOffsets));
 
         }
 
@@ -108,7 +107,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
             // non-empty stop array sends null for start and the full stop array. Nothing here
             // checks that the two arrays have the same length; a mismatch goes to the service as
             // it is.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetAbsoluteLimitArray(_grpcSessionInfo, selectorString, unchecked((double[])((offsetAbsoluteLimitStart != null && offsetAbsoluteLimitStart.Length == 0) ? null : offsetAbsoluteLimitStart)), unchecked((double[])((offsetAbsoluteLimitStop != null && offsetAbsoluteLimitStop.Length == 0) ? null : offsetAbsoluteLimitStop))));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetAbsoluteLimitArray(_grpcSessionInfo, selectorString, (offsetAbsoluteLimitStart != null && offsetAbsoluteLimitStart.Length == 0) ? null : offsetAbsoluteLimitStart, (offsetAbsoluteLimitStop != null && offsetAbsoluteLimitStop.Length == 0) ? null : offsetAbsoluteLimitStop));
 
         }
 
@@ -118,7 +117,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         {
             // This single-value form applies to the offset named by selectorString. The array form
             // sets several offsets in one request.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetAbsoluteLimit(_grpcSessionInfo, selectorString, unchecked((double)offsetAbsoluteLimitStart), unchecked((double)offsetAbsoluteLimitStop)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetAbsoluteLimit(_grpcSessionInfo, selectorString, offsetAbsoluteLimitStart, offsetAbsoluteLimitStop));
 
         }
 
@@ -128,7 +127,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         {
             // An empty bandwidth-integral array is sent as null, the same as a null array. A
             // non-empty array is passed on as it is, with no range check on its elements.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetBandwidthIntegralArray(_grpcSessionInfo, selectorString, unchecked((int[])((offsetBandwidthIntegral != null && offsetBandwidthIntegral.Length == 0) ? null : offsetBandwidthIntegral))));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetBandwidthIntegralArray(_grpcSessionInfo, selectorString, (offsetBandwidthIntegral != null && offsetBandwidthIntegral.Length == 0) ? null : offsetBandwidthIntegral));
 
         }
 
@@ -136,7 +135,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int SemConfigureOffsetBandwidthIntegral(string selectorString, int offsetBandwidthIntegral)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetBandwidthIntegral(_grpcSessionInfo, selectorString, unchecked((int)offsetBandwidthIntegral)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetBandwidthIntegral(_grpcSessionInfo, selectorString, offsetBandwidthIntegral));
 
         }
 
@@ -147,7 +146,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
             // The start, stop and sideband arrays are each mapped to null on their own when empty.
             // For example, lengths 3, 3 and 0 send two three-element arrays and a null sideband.
             // No element-wise pairing is enforced on this side.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetFrequencyArray(_grpcSessionInfo, selectorString, unchecked((double[])((offsetStartFrequency != null && offsetStartFrequency.Length == 0) ? null : offsetStartFrequency)), unchecked((double[])((offsetStopFrequency != null && offsetStopFrequency.Length == 0) ? null : offsetStopFrequency)), unchecked((int[])((offsetSideband != null && offsetSideband.Length == 0) ? null : offsetSideband))));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetFrequencyArray(_grpcSessionInfo, selectorString, (offsetStartFrequency != null && offsetStartFrequency.Length == 0) ? null : offsetStartFrequency, (offsetStopFrequency != null && offsetStopFrequency.Length == 0) ? null : offsetStopFrequency, (offsetSideband != null && offsetSideband.Length == 0) ? null : offsetSideband));
 
         }
 
@@ -157,7 +156,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         {
             // Start, stop and sideband go out in one request, so the three values for an offset
             // never reach the service partly applied by this call.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetFrequency(_grpcSessionInfo, selectorString, unchecked((double)offsetStartFrequency), unchecked((double)offsetStopFrequency), unchecked((int)offsetSideband)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetFrequency(_grpcSessionInfo, selectorString, offsetStartFrequency, offsetStopFrequency, offsetSideband));
 
         }
 
@@ -168,7 +167,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
             // An empty fail-mask array is sent as null. The mask values are passed through
             // untouched, so any value the service does not accept comes back only as an error
             // status.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetLimitFailMaskArray(_grpcSessionInfo, selectorString, unchecked((int[])((limitFailMask != null && limitFailMask.Length == 0) ? null : limitFailMask))));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetLimitFailMaskArray(_grpcSessionInfo, selectorString, (limitFailMask != null && limitFailMask.Length == 0) ? null : limitFailMask));
 
         }
 
@@ -176,7 +175,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int SemConfigureOffsetLimitFailMask(string selectorString, int limitFailMask)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetLimitFailMask(_grpcSessionInfo, selectorString, unchecked((int)limitFailMask)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetLimitFailMask(_grpcSessionInfo, selectorString, limitFailMask));
 
         }
 
@@ -187,7 +186,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
             // The RBW and filter-type arrays are mapped to null independently when empty. A
             // bandwidth array of two elements with an empty type array sends two bandwidths and a
             // null type list.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetRBWFilterArray(_grpcSessionInfo, selectorString, unchecked((double[])((offsetRbw != null && offsetRbw.Length == 0) ? null : offsetRbw)), unchecked((int[])((offsetRbwFilterType != null && offsetRbwFilterType.Length == 0) ? null : offsetRbwFilterType))));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetRBWFilterArray(_grpcSessionInfo, selectorString, (offsetRbw != null && offsetRbw.Length == 0) ? null : offsetRbw, (offsetRbwFilterType != null && offsetRbwFilterType.Length == 0) ? null : offsetRbwFilterType));
 
         }
 
@@ -195,7 +194,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int SemConfigureOffsetRbwFilter(string selectorString, double offsetRbw, int offsetRbwFilterType)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetRBWFilter(_grpcSessionInfo, selectorString, unchecked((double)offsetRbw), unchecked((int)offsetRbwFilterType)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetRBWFilter(_grpcSessionInfo, selectorString, offsetRbw, offsetRbwFilterType));
 
         }
 
@@ -205,7 +204,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         {
             // The relative-limit start and stop arrays follow the same rule: each becomes null on
             // its own when empty. No ordering between start and stop values is checked here.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetRelativeLimitArray(_grpcSessionInfo, selectorString, unchecked((double[])((relativeLimitStart != null && relativeLimitStart.Length == 0) ? null : relativeLimitStart)), unchecked((double[])((relativeLimitStop != null && relativeLimitStop.Length == 0) ? null : relativeLimitStop))));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetRelativeLimitArray(_grpcSessionInfo, selectorString, (relativeLimitStart != null && relativeLimitStart.Length == 0) ? null : relativeLimitStart, (relativeLimitStop != null && relativeLimitStop.Length == 0) ? null : relativeLimitStop));
 
         }
 
@@ -213,7 +212,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int SemConfigureOffsetRelativeLimit(string selectorString, double relativeLimitStart, double relativeLimitStop)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetRelativeLimit(_grpcSessionInfo, selectorString, unchecked((double)relativeLimitStart), unchecked((double)relativeLimitStop)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgOffsetRelativeLimit(_grpcSessionInfo, selectorString, relativeLimitStart, relativeLimitStop));
 
         }
 
@@ -222,7 +221,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         public int SemConfigureSweepTime(string selectorString, int sweepTimeAuto, double sweepTimeInterval)
         {
             // The interval is sent even when sweepTimeAuto selects automatic timing.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgSweepTime(_grpcSessionInfo, selectorString, unchecked((int)sweepTimeAuto), unchecked((double)sweepTimeInterval)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgSweepTime(_grpcSessionInfo, selectorString, sweepTimeAuto, sweepTimeInterval));
 
         }
 
@@ -230,7 +229,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int SemConfigureUplinkMaskType(string selectorString, int uplinkMaskType)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgUplinkMaskType(_grpcSessionInfo, selectorString, unchecked((int)uplinkMaskType)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SEMCfgUplinkMaskType(_grpcSessionInfo, selectorString, uplinkMaskType));
 
         }
 
@@ -240,7 +239,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         {
             // The averaging settings go out in one request, like the OBW and SEM averaging calls.
             // The count is passed even when averaging is disabled.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.PVTCfgAveraging(_grpcSessionInfo, selectorString, unchecked((int)averagingEnabled), unchecked((int)averagingCount), unchecked((int)averagingType)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.PVTCfgAveraging(_grpcSessionInfo, selectorString, averagingEnabled, averagingCount, averagingType));
 
         }
 
@@ -248,7 +247,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int PvtConfigureMeasurementMethod(string selectorString, int measurementMethod)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.PVTCfgMeasurementMethod(_grpcSessionInfo, selectorString, unchecked((int)measurementMethod)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.PVTCfgMeasurementMethod(_grpcSessionInfo, selectorString, measurementMethod));
 
         }
 
@@ -258,7 +257,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         {
             // The before and after exclusion periods are sent together, and their order matters:
             // before first, then after.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.PVTCfgOFFPowerExclusionPeriods(_grpcSessionInfo, selectorString, unchecked((double)offPowerExclusionBefore), unchecked((double)offPowerExclusionAfter)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.PVTCfgOFFPowerExclusionPeriods(_grpcSessionInfo, selectorString, offPowerExclusionBefore, offPowerExclusionAfter));
 
         }
 
@@ -268,7 +267,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         {
             // measurementOffset and measurementLength are whole numbers here, not times. No check
             // is made that the offset plus the length stays in range.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SlotPhaseCfgSynchronizationModeAndInterval(_grpcSessionInfo, selectorString, unchecked((int)synchronizationMode), unchecked((int)measurementOffset), unchecked((int)measurementLength)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SlotPhaseCfgSynchronizationModeAndInterval(_grpcSessionInfo, selectorString, synchronizationMode, measurementOffset, measurementLength));
 
         }
 
@@ -278,7 +277,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         {
             // The interval is given as an integer offset and length, the same as in the slot phase
             // call.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SlotPowerCfgMeasurementInterval(_grpcSessionInfo, selectorString, unchecked((int)measurementOffset), unchecked((int)measurementLength)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.SlotPowerCfgMeasurementInterval(_grpcSessionInfo, selectorString, measurementOffset, measurementLength));
 
         }
 
@@ -286,7 +285,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureAutoDmrsDetectionEnabled(string selectorString, int autoDmrsDetectionEnabled)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgAutoDMRSDetectionEnabled(_grpcSessionInfo, selectorString, unchecked((int)autoDmrsDetectionEnabled)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgAutoDMRSDetectionEnabled(_grpcSessionInfo, selectorString, autoDmrsDetectionEnabled));
 
         }
 
@@ -294,7 +293,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureAutoNPuschChannelDetectionEnabled(string selectorString, int autoNPuschChannelDetectionEnabled)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgAutoNPUSCHChannelDetectionEnabled(_grpcSessionInfo, selectorString, unchecked((int)autoNPuschChannelDetectionEnabled)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgAutoNPUSCHChannelDetectionEnabled(_grpcSessionInfo, selectorString, autoNPuschChannelDetectionEnabled));
 
         }
 
@@ -302,7 +301,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureAutoResourceBlockDetectionEnabled(string selectorString, int autoResourceBlockDetectionEnabled)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgAutoResourceBlockDetectionEnabled(_grpcSessionInfo, selectorString, unchecked((int)autoResourceBlockDetectionEnabled)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgAutoResourceBlockDetectionEnabled(_grpcSessionInfo, selectorString, autoResourceBlockDetectionEnabled));
 
         }
 
@@ -310,7 +309,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureBand(string selectorString, int band)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgBand(_grpcSessionInfo, selectorString, unchecked((int)band)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgBand(_grpcSessionInfo, selectorString, band));
 
         }
 
@@ -318,7 +317,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureCellSpecificRatio(string selectorString, int cellSpecificRatio)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgCellSpecificRatio(_grpcSessionInfo, selectorString, unchecked((int)cellSpecificRatio)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgCellSpecificRatio(_grpcSessionInfo, selectorString, cellSpecificRatio));
 
         }
 
@@ -329,7 +328,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
             // The bandwidth, frequency and cell ID arrays are each turned into null when empty, so
             // lengths 2, 2 and 0 send two bandwidths, two frequencies and a null cell ID list. The
             // arrays are not compared with each other or with the carrier count set elsewhere.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgComponentCarrierArray(_grpcSessionInfo, selectorString, unchecked((double[])((componentCarrierBandwidth != null && componentCarrierBandwidth.Length == 0) ? null : componentCarrierBandwidth)), unchecked((double[])((componentCarrierFrequency != null && componentCarrierFrequency.Length == 0) ? null : componentCarrierFrequency)), unchecked((int[])((cellId != null && cellId.Length == 0) ? null : cellId))));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgComponentCarrierArray(_grpcSessionInfo, selectorString, (componentCarrierBandwidth != null && componentCarrierBandwidth.Length == 0) ? null : componentCarrierBandwidth, (componentCarrierFrequency != null && componentCarrierFrequency.Length == 0) ? null : componentCarrierFrequency, (cellId != null && cellId.Length == 0) ? null : cellId));
 
         }
 
@@ -339,7 +338,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         {
             // The spacing type and the index of the carrier at the center frequency are sent
             // together in one request.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgComponentCarrierSpacing(_grpcSessionInfo, selectorString, unchecked((int)componentCarrierSpacingType), unchecked((int)componentCarrierAtCenterFrequency)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgComponentCarrierSpacing(_grpcSessionInfo, selectorString, componentCarrierSpacingType, componentCarrierAtCenterFrequency));
 
         }
 
@@ -349,7 +348,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         {
             // This single-carrier form sends one bandwidth, frequency and cell ID for the carrier
             // named by selectorString.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgComponentCarrier(_grpcSessionInfo, selectorString, unchecked((double)componentCarrierBandwidth), unchecked((double)componentCarrierFrequency), unchecked((int)cellId)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgComponentCarrier(_grpcSessionInfo, selectorString, componentCarrierBandwidth, componentCarrierFrequency, cellId));
 
         }
 
@@ -357,7 +356,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureDownlinkAutoCellIDDetectionEnabled(string selectorString, int autoCellIDDetectionEnabled)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgDownlinkAutoCellIDDetectionEnabled(_grpcSessionInfo, selectorString, unchecked((int)autoCellIDDetectionEnabled)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgDownlinkAutoCellIDDetectionEnabled(_grpcSessionInfo, selectorString, autoCellIDDetectionEnabled));
 
         }
 
@@ -365,7 +364,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureDownlinkChannelConfigurationMode(string selectorString, int channelConfigurationMode)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgDownlinkChannelConfigurationMode(_grpcSessionInfo, selectorString, unchecked((int)channelConfigurationMode)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgDownlinkChannelConfigurationMode(_grpcSessionInfo, selectorString, channelConfigurationMode));
 
         }
 
@@ -373,7 +372,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureDownlinkNumberOfSubframes(string selectorString, int numberOfSubframes)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgDownlinkNumberOfSubframes(_grpcSessionInfo, selectorString, unchecked((int)numberOfSubframes)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgDownlinkNumberOfSubframes(_grpcSessionInfo, selectorString, numberOfSubframes));
 
         }
 
@@ -383,7 +382,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         {
             // The PSS and SSS powers are set in one request; neither is left at its old value by
             // this call.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgDownlinkSynchronizationSignal(_grpcSessionInfo, selectorString, unchecked((double)pssPower), unchecked((double)sssPower)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgDownlinkSynchronizationSignal(_grpcSessionInfo, selectorString, pssPower, sssPower));
 
         }
 
@@ -392,7 +391,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         public int ConfigureDownlinkTestModelArray(string selectorString, int[] downlinkTestModel, int arraySize)
         {
             // An empty test-model array is sent as null, the same as passing null.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgDownlinkTestModelArray(_grpcSessionInfo, selectorString, unchecked((int[])((downlinkTestModel != null && downlinkTestModel.Length == 0) ? null : downlinkTestModel))));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgDownlinkTestModelArray(_grpcSessionInfo, selectorString, (downlinkTestModel != null && downlinkTestModel.Length == 0) ? null : downlinkTestModel));
 
         }
 
@@ -400,7 +399,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureDownlinkTestModel(string selectorString, int downlinkTestModel)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgDownlinkTestModel(_grpcSessionInfo, selectorString, unchecked((int)downlinkTestModel)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgDownlinkTestModel(_grpcSessionInfo, selectorString, downlinkTestModel));
 
         }
 
@@ -409,7 +408,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         public int ConfigureDuplexScheme(string selectorString, int duplexScheme, int uplinkDownlinkConfiguration)
         {
             // uplinkDownlinkConfiguration is sent even when the duplex scheme may not use it.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgDuplexScheme(_grpcSessionInfo, selectorString, unchecked((int)duplexScheme), unchecked((int)uplinkDownlinkConfiguration)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgDuplexScheme(_grpcSessionInfo, selectorString, duplexScheme, uplinkDownlinkConfiguration));
 
         }
 
@@ -417,7 +416,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureEmtcAnalysisEnabled(string selectorString, int emtcAnalysisEnabled)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgEMTCAnalysisEnabled(_grpcSessionInfo, selectorString, unchecked((int)emtcAnalysisEnabled)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgEMTCAnalysisEnabled(_grpcSessionInfo, selectorString, emtcAnalysisEnabled));
 
         }
 
@@ -425,7 +424,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureeNodeBCategory(string selectorString, int eNodeBCategory)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgeNodeBCategory(_grpcSessionInfo, selectorString, unchecked((int)eNodeBCategory)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgeNodeBCategory(_grpcSessionInfo, selectorString, eNodeBCategory));
 
         }
 
@@ -433,7 +432,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureExternalAttenuation(string selectorString, double externalAttenuation)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgExternalAttenuation(_grpcSessionInfo, selectorString, unchecked((double)externalAttenuation)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgExternalAttenuation(_grpcSessionInfo, selectorString, externalAttenuation));
 
         }
 
@@ -441,7 +440,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureFrequency(string selectorString, double centerFrequency)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgFrequency(_grpcSessionInfo, selectorString, unchecked((double)centerFrequency)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgFrequency(_grpcSessionInfo, selectorString, centerFrequency));
 
         }
 
@@ -449,7 +448,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureLinkDirection(string selectorString, int linkDirection)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgLinkDirection(_grpcSessionInfo, selectorString, unchecked((int)linkDirection)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgLinkDirection(_grpcSessionInfo, selectorString, linkDirection));
 
         }
 
@@ -459,7 +458,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         {
             // nCellID and uplinkSubcarrierSpacing go out together for the NB-IoT carrier named by
             // selectorString.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgNBIoTComponentCarrier(_grpcSessionInfo, selectorString, unchecked((int)nCellID), unchecked((int)uplinkSubcarrierSpacing)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgNBIoTComponentCarrier(_grpcSessionInfo, selectorString, nCellID, uplinkSubcarrierSpacing));
 
         }
 
@@ -470,7 +469,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
             // All five DMRS values go out in one request, in the order mode, index, cyclic shift,
             // group hopping, delta SS. Reordering the arguments would send values under the wrong
             // settings without any type error, because all five are ints.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgNPUSCHDMRS(_grpcSessionInfo, selectorString, unchecked((int)nPuschDmrsBaseSequenceMode), unchecked((int)nPuschDmrsBaseSequenceIndex), unchecked((int)nPuschDmrsCyclicShift), unchecked((int)nPuschDmrsGroupHoppingEnabled), unchecked((int)nPuschDmrsDeltaSS)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgNPUSCHDMRS(_grpcSessionInfo, selectorString, nPuschDmrsBaseSequenceMode, nPuschDmrsBaseSequenceIndex, nPuschDmrsCyclicShift, nPuschDmrsGroupHoppingEnabled, nPuschDmrsDeltaSS));
 
         }
 
@@ -478,7 +477,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureNPuschFormat(string selectorString, int format)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgNPUSCHFormat(_grpcSessionInfo, selectorString, unchecked((int)format)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgNPUSCHFormat(_grpcSessionInfo, selectorString, format));
 
         }
 
@@ -486,7 +485,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureNPuschStartingSlot(string selectorString, int startingSlot)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgNPUSCHStartingSlot(_grpcSessionInfo, selectorString, unchecked((int)startingSlot)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgNPUSCHStartingSlot(_grpcSessionInfo, selectorString, startingSlot));
 
         }
 
@@ -496,7 +495,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         {
             // Tone offset, tone count and modulation type are all ints, so their positions must
             // match the remote method's parameter order exactly.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgNPUSCHTones(_grpcSessionInfo, selectorString, unchecked((int)toneOffset), unchecked((int)numberOfTones), unchecked((int)modulationType)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgNPUSCHTones(_grpcSessionInfo, selectorString, toneOffset, numberOfTones, modulationType));
 
         }
 
@@ -504,7 +503,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureNumberOfComponentCarriers(string selectorString, int numberOfComponentCarriers)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgNumberOfComponentCarriers(_grpcSessionInfo, selectorString, unchecked((int)numberOfComponentCarriers)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgNumberOfComponentCarriers(_grpcSessionInfo, selectorString, numberOfComponentCarriers));
 
         }
 
@@ -512,7 +511,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureNumberOfDutAntennas(string selectorString, int numberOfDutAntennas)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgNumberOfDUTAntennas(_grpcSessionInfo, selectorString, unchecked((int)numberOfDutAntennas)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgNumberOfDUTAntennas(_grpcSessionInfo, selectorString, numberOfDutAntennas));
 
         }
 
@@ -520,7 +519,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureNumberOfPdschChannels(string selectorString, int numberOfPdschChannels)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgNumberOfPDSCHChannels(_grpcSessionInfo, selectorString, unchecked((int)numberOfPdschChannels)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgNumberOfPDSCHChannels(_grpcSessionInfo, selectorString, numberOfPdschChannels));
 
         }
 
@@ -528,7 +527,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureNumberOfPuschResourceBlockClusters(string selectorString, int numberOfResourceBlockClusters)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgNumberOfPUSCHResourceBlockClusters(_grpcSessionInfo, selectorString, unchecked((int)numberOfResourceBlockClusters)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgNumberOfPUSCHResourceBlockClusters(_grpcSessionInfo, selectorString, numberOfResourceBlockClusters));
 
         }
 
@@ -536,7 +535,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureNumberOfSubblocks(string selectorString, int numberOfSubblocks)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgNumberOfSubblocks(_grpcSessionInfo, selectorString, unchecked((int)numberOfSubblocks)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgNumberOfSubblocks(_grpcSessionInfo, selectorString, numberOfSubblocks));
 
         }
 
@@ -544,7 +543,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigurePbch(string selectorString, double pbchPower)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgPBCH(_grpcSessionInfo, selectorString, unchecked((double)pbchPower)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgPBCH(_grpcSessionInfo, selectorString, pbchPower));
 
         }
 
@@ -552,7 +551,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigurePcfich(string selectorString, int cfi, double power)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgPCFICH(_grpcSessionInfo, selectorString, unchecked((int)cfi), unchecked((double)power)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgPCFICH(_grpcSessionInfo, selectorString, cfi, power));
 
         }
 
@@ -560,7 +559,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigurePdcch(string selectorString, double pdcchPower)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgPDCCH(_grpcSessionInfo, selectorString, unchecked((double)pdcchPower)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgPDCCH(_grpcSessionInfo, selectorString, pdcchPower));
 
         }
 
@@ -570,7 +569,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         {
             // The resource block allocation string is passed through as it is; its syntax is
             // checked only by the service.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgPDSCH(_grpcSessionInfo, selectorString, unchecked((int)cw0ModulationType), unchecked((string)recourceBlockAllocation), unchecked((double)power)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgPDSCH(_grpcSessionInfo, selectorString, cw0ModulationType, recourceBlockAllocation, power));
 
         }
 
@@ -580,7 +579,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         {
             // resource and duration are both ints and sit next to each other, so swapping them
             // would compile and send wrong settings.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgPHICH(_grpcSessionInfo, selectorString, unchecked((int)resource), unchecked((int)duration), unchecked((double)power)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgPHICH(_grpcSessionInfo, selectorString, resource, duration, power));
 
         }
 
@@ -588,7 +587,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigurePsschModulationType(string selectorString, int modulationType)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgPSSCHModulationType(_grpcSessionInfo, selectorString, unchecked((int)modulationType)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgPSSCHModulationType(_grpcSessionInfo, selectorString, modulationType));
 
         }
 
@@ -597,7 +596,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         public int ConfigurePsschResourceBlocks(string selectorString, int resourceBlockOffset, int numberOfResourceBlocks)
         {
             // The offset and the count are both ints; the service receives them in this order.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgPSSCHResourceBlocks(_grpcSessionInfo, selectorString, unchecked((int)resourceBlockOffset), unchecked((int)numberOfResourceBlocks)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgPSSCHResourceBlocks(_grpcSessionInfo, selectorString, resourceBlockOffset, numberOfResourceBlocks));
 
         }
 
@@ -605,7 +604,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigurePuschModulationType(string selectorString, int modulationType)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgPUSCHModulationType(_grpcSessionInfo, selectorString, unchecked((int)modulationType)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgPUSCHModulationType(_grpcSessionInfo, selectorString, modulationType));
 
         }
 
@@ -614,7 +613,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         public int ConfigurePuschResourceBlocks(string selectorString, int resourceBlockOffset, int numberOfResourceBlocks)
         {
             // The offset and the count are both ints, in the same order as the PSSCH form.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgPUSCHResourceBlocks(_grpcSessionInfo, selectorString, unchecked((int)resourceBlockOffset), unchecked((int)numberOfResourceBlocks)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgPUSCHResourceBlocks(_grpcSessionInfo, selectorString, resourceBlockOffset, numberOfResourceBlocks));
 
         }
 
@@ -622,7 +621,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureReferenceLevelUnits(string selectorString, int referenceLevelUnits)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgReferenceLevelUnits(_grpcSessionInfo, selectorString, unchecked((int)referenceLevelUnits)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgReferenceLevelUnits(_grpcSessionInfo, selectorString, referenceLevelUnits));
 
         }
 
@@ -630,7 +629,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureReferenceLevel(string selectorString, double referenceLevel)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgReferenceLevel(_grpcSessionInfo, selectorString, unchecked((double)referenceLevel)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgReferenceLevel(_grpcSessionInfo, selectorString, referenceLevel));
 
         }
 
@@ -641,7 +640,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
             // Frequency, reference level and attenuation are all doubles, so their order must
             // match the remote method's parameters. This one call covers what the separate
             // frequency, reference level and attenuation calls set.
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgRF(_grpcSessionInfo, selectorString, unchecked((double)centerFrequency), unchecked((double)referenceLevel), unchecked((double)externalAttenuation)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgRF(_grpcSessionInfo, selectorString, centerFrequency, referenceLevel, externalAttenuation));
 
         }
 
@@ -649,7 +648,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
         [SecurityCritical]
         public int ConfigureTransmitAntennaToAnalyze(string selectorString, int transmitAntennaToAnalyze)
         {
-            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgTransmitAntennaToAnalyze(_grpcSessionInfo, selectorString, unchecked((int)transmitAntennaToAnalyze)));
+            return TestForError(() => NationalInstruments.RFmx.LteGrpc.Internal.RFmxLteMXGrpcMethods.CfgTransmitAntennaToAnalyze(_grpcSessionInfo, selectorString, transmitAntennaToAnalyze));
 
         }
 
