@@ -57,9 +57,6 @@ namespace NationalInstruments.RFmx.LteMX
 /// <returns> A status code that returns the completion status of the method. You can call the RFmxLteMX.GetError instance method to obtain a descriptive error string.</returns>
         public int GetTotalAggregatedPower(string selectorString, out double value)
         {
-            // The -1 only seeds the local so it is definitely assigned; GetDouble's out argument
-            // overwrites it, so it is never a reported measurement value.
-            double f_value = -1;
             try
             {
                 // Reads take the shared side of the session lock, so several result reads can run
@@ -68,13 +65,10 @@ namespace NationalInstruments.RFmx.LteMX
                 // The caller's selector is validated and combined with the session's signal
                 // configuration name before the property read, so the read targets this signal's
                 // results.
-                string errMsgString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
                 // The status code from the property read is passed back to the caller unchanged;
                 // the value is copied out whether or not the status reports an error.
-                var status = this.Session.Properties.GetDouble (RFmxLteMXPropertyId.AcpResultsTotalAggregatedPower, errMsgString,out f_value);
-                // Copied through a local so the out parameter is assigned on every path that
-                // returns normally.
-                value = f_value;
+                var status = this.Session.Properties.GetDouble (RFmxLteMXPropertyId.AcpResultsTotalAggregatedPower, updatedSelectorString,out value);
                 return status;
             }
             finally
@@ -96,16 +90,12 @@ namespace NationalInstruments.RFmx.LteMX
 /// <returns> A status code that returns the completion status of the method. You can call the RFmxLteMX.GetError instance method to obtain a descriptive error string.</returns>
         public int GetSubblockCenterFrequency(string selectorString, out double value)
         {
-            // Placeholder for definite assignment only; the property read replaces it.
-            double f_value = -1;
             try
             {
                 // Same shared read lock as the other result getters on this session.
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string errMsgString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
-                var status = this.Session.Properties.GetDouble (RFmxLteMXPropertyId.AcpResultsSubblockCenterFrequency, errMsgString,out f_value);
-                // Assigned before returning so the out parameter is always set on a normal return.
-                value = f_value;
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
+                var status = this.Session.Properties.GetDouble (RFmxLteMXPropertyId.AcpResultsSubblockCenterFrequency, updatedSelectorString,out value);
                 return status;
             }
             finally
@@ -127,16 +117,13 @@ namespace NationalInstruments.RFmx.LteMX
 /// <returns> A status code that returns the completion status of the method. You can call the RFmxLteMX.GetError instance method to obtain a descriptive error string.</returns>
         public int GetSubblockIntegrationBandwidth(string selectorString, out double value)
         {
-            // Placeholder for definite assignment only; the property read replaces it.
-            double f_value = -1;
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string errMsgString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
                 // Reads the subblock integration bandwidth property for the resolved selector; the
                 // status is returned as is.
-                var status = this.Session.Properties.GetDouble (RFmxLteMXPropertyId.AcpResultsSubblockIntegrationBandwidth, errMsgString,out f_value);
-                value = f_value;
+                var status = this.Session.Properties.GetDouble (RFmxLteMXPropertyId.AcpResultsSubblockIntegrationBandwidth, updatedSelectorString,out value);
                 return status;
             }
             finally
@@ -158,15 +145,12 @@ namespace NationalInstruments.RFmx.LteMX
 /// <returns> A status code that returns the completion status of the method. You can call the RFmxLteMX.GetError instance method to obtain a descriptive error string.</returns>
         public int GetSubblockPower(string selectorString, out double value)
         {
-            // Placeholder for definite assignment only; the property read replaces it.
-            double f_value = -1;
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string errMsgString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
                 // The value is in dBm, as the summary states; no unit conversion happens here.
-                var status = this.Session.Properties.GetDouble (RFmxLteMXPropertyId.AcpResultsSubblockPower, errMsgString,out f_value);
-                value = f_value;
+                var status = this.Session.Properties.GetDouble (RFmxLteMXPropertyId.AcpResultsSubblockPower, updatedSelectorString,out value);
                 return status;
             }
             finally
@@ -187,16 +171,13 @@ namespace NationalInstruments.RFmx.LteMX
 /// <returns> A status code that returns the completion status of the method. You can call the RFmxLteMX.GetError instance method to obtain a descriptive error string.</returns>
         public int GetLowerOffsetAbsolutePower(string selectorString, out double value)
         {
-            // Placeholder for definite assignment only; the property read replaces it.
-            double f_value = -1;
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string errMsgString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
                 // Absolute lower-offset power in dBm; the matching relative value in dBc is a
                 // separate property.
-                var status = this.Session.Properties.GetDouble (RFmxLteMXPropertyId.AcpResultsLowerOffsetAbsolutePower, errMsgString,out f_value);
-                value = f_value;
+                var status = this.Session.Properties.GetDouble (RFmxLteMXPropertyId.AcpResultsLowerOffsetAbsolutePower, updatedSelectorString,out value);
                 return status;
             }
             finally
@@ -217,15 +198,12 @@ namespace NationalInstruments.RFmx.LteMX
 /// <returns> A status code that returns the completion status of the method. You can call the RFmxLteMX.GetError instance method to obtain a descriptive error string.</returns>
         public int GetLowerOffsetRelativePower(string selectorString, out double value)
         {
-            // Placeholder for definite assignment only; the property read replaces it.
-            double f_value = -1;
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string errMsgString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
                 // Relative lower-offset power in dBc, read separately from the absolute value.
-                var status = this.Session.Properties.GetDouble (RFmxLteMXPropertyId.AcpResultsLowerOffsetRelativePower, errMsgString,out f_value);
-                value = f_value;
+                var status = this.Session.Properties.GetDouble (RFmxLteMXPropertyId.AcpResultsLowerOffsetRelativePower, updatedSelectorString,out value);
                 return status;
             }
             finally
@@ -246,15 +224,12 @@ namespace NationalInstruments.RFmx.LteMX
 /// <returns> A status code that returns the completion status of the method. You can call the RFmxLteMX.GetError instance method to obtain a descriptive error string.</returns>
         public int GetUpperOffsetAbsolutePower(string selectorString, out double value)
         {
-            // Placeholder for definite assignment only; the property read replaces it.
-            double f_value = -1;
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string errMsgString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
                 // Absolute upper-offset power in dBm.
-                var status = this.Session.Properties.GetDouble (RFmxLteMXPropertyId.AcpResultsUpperOffsetAbsolutePower, errMsgString,out f_value);
-                value = f_value;
+                var status = this.Session.Properties.GetDouble (RFmxLteMXPropertyId.AcpResultsUpperOffsetAbsolutePower, updatedSelectorString,out value);
                 return status;
             }
             finally
@@ -275,15 +250,12 @@ namespace NationalInstruments.RFmx.LteMX
 /// <returns> A status code that returns the completion status of the method. You can call the RFmxLteMX.GetError instance method to obtain a descriptive error string.</returns>
         public int GetUpperOffsetRelativePower(string selectorString, out double value)
         {
-            // Placeholder for definite assignment only; the property read replaces it.
-            double f_value = -1;
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string errMsgString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
                 // Relative upper-offset power in dBc.
-                var status = this.Session.Properties.GetDouble (RFmxLteMXPropertyId.AcpResultsUpperOffsetRelativePower, errMsgString,out f_value);
-                value = f_value;
+                var status = this.Session.Properties.GetDouble (RFmxLteMXPropertyId.AcpResultsUpperOffsetRelativePower, updatedSelectorString,out value);
                 return status;
             }
             finally
@@ -327,10 +299,10 @@ namespace NationalInstruments.RFmx.LteMX
                 // Fetches hold the same shared read lock as property reads, for the whole call,
                 // including any wait up to the timeout.
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string errMsgString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
                 // The trace is passed by ref so the implementation can fill or replace the
                 // caller's Spectrum object.
-                return  this.Session.Impl.AcpFetchAbsolutePowersTrace (errMsgString,timeout,traceIndex,ref absolutePowersTrace);
+                return  this.Session.Impl.AcpFetchAbsolutePowersTrace (updatedSelectorString,timeout,traceIndex,ref absolutePowersTrace);
             }
             finally
             {
@@ -368,10 +340,10 @@ namespace NationalInstruments.RFmx.LteMX
                 // The read lock stays held while all four arrays are fetched, so no writer on this
                 // session can run between them.
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string errMsgString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
                 // The arrays are passed by ref, so the implementation may hand back different
                 // array instances than the caller passed in.
-                return  this.Session.Impl.AcpFetchOffsetMeasurementArray (errMsgString,timeout,ref lowerRelativePower,ref upperRelativePower,ref lowerAbsolutePower,ref upperAbsolutePower);
+                return  this.Session.Impl.AcpFetchOffsetMeasurementArray (updatedSelectorString,timeout,ref lowerRelativePower,ref upperRelativePower,ref lowerAbsolutePower,ref upperAbsolutePower);
             }
             finally
             {
@@ -413,10 +385,10 @@ namespace NationalInstruments.RFmx.LteMX
             {
                 // Same shared read lock for the relative trace fetch.
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string errMsgString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
                 // The status is returned directly; a non-zero status is not turned into an
                 // exception here.
-                return  this.Session.Impl.AcpFetchRelativePowersTrace (errMsgString,timeout,traceIndex,ref relativePowersTrace);
+                return  this.Session.Impl.AcpFetchRelativePowersTrace (updatedSelectorString,timeout,traceIndex,ref relativePowersTrace);
             }
             finally
             {
@@ -443,10 +415,10 @@ namespace NationalInstruments.RFmx.LteMX
             {
                 // Held across the whole spectrum fetch, including any wait up to the timeout.
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string errMsgString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
                 // The spectrum is passed by ref so the implementation may replace the caller's
                 // object.
-                return  this.Session.Impl.AcpFetchSpectrum (errMsgString,timeout,ref spectrum);
+                return  this.Session.Impl.AcpFetchSpectrum (updatedSelectorString,timeout,ref spectrum);
             }
             finally
             {
@@ -482,10 +454,10 @@ namespace NationalInstruments.RFmx.LteMX
             {
                 // Shared read lock for the single-offset fetch.
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string errMsgString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
                 // All four out values come from one fetch call, so they belong to the same
                 // measurement result.
-                return  this.Session.Impl.AcpFetchOffsetMeasurement (errMsgString,timeout,out lowerRelativePower,out upperRelativePower,out lowerAbsolutePower,out upperAbsolutePower);
+                return  this.Session.Impl.AcpFetchOffsetMeasurement (updatedSelectorString,timeout,out lowerRelativePower,out upperRelativePower,out lowerAbsolutePower,out upperAbsolutePower);
             }
             finally
             {
@@ -518,10 +490,10 @@ namespace NationalInstruments.RFmx.LteMX
             {
                 // Shared read lock for the subblock fetch.
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string errMsgString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
                 // Power, bandwidth and frequency come back together from one call instead of three
                 // separate property reads.
-                return  this.Session.Impl.AcpFetchSubblockMeasurement (errMsgString,timeout,out subblockPower,out integrationBandwidth,out frequency);
+                return  this.Session.Impl.AcpFetchSubblockMeasurement (updatedSelectorString,timeout,out subblockPower,out integrationBandwidth,out frequency);
             }
             finally
             {
@@ -548,10 +520,10 @@ namespace NationalInstruments.RFmx.LteMX
             {
                 // Shared read lock for the aggregated-power fetch.
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string errMsgString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString (selectorString,this.Session.SignalConfigurationName);
                 // Unlike GetTotalAggregatedPower, this goes through the fetch path, which takes a
                 // timeout.
-                return  this.Session.Impl.AcpFetchTotalAggregatedPower (errMsgString,timeout,out totalAggregatedPower);
+                return  this.Session.Impl.AcpFetchTotalAggregatedPower (updatedSelectorString,timeout,out totalAggregatedPower);
             }
             finally
             {

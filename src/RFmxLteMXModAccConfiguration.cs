@@ -32,8 +32,8 @@ namespace NationalInstruments.RFmx.LteMX
                 Session.SessionFunctionLock.EnterReadLock();
                 // The property call receives the resolved selector, not the raw argument. This
                 // means the call is scoped by the session's signal configuration name.
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                return Session.Properties.GetBool(RFmxLteMXPropertyId.ModAccMeasurementEnabled, defaultedSelectorString, out value);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                return Session.Properties.GetBool(RFmxLteMXPropertyId.ModAccMeasurementEnabled, updatedSelectorString, out value);
             }
             finally
             {
@@ -54,10 +54,10 @@ namespace NationalInstruments.RFmx.LteMX
                 // Setters take the same read lock as getters, so sets from different threads are
                 // not serialized against each other by this lock.
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The status code from SetBool is returned as is. A failed set is reported only
                 // through this value.
-                return Session.Properties.SetBool(RFmxLteMXPropertyId.ModAccMeasurementEnabled, defaultedSelectorString, value);
+                return Session.Properties.SetBool(RFmxLteMXPropertyId.ModAccMeasurementEnabled, updatedSelectorString, value);
             }
             finally
             {
@@ -74,13 +74,13 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The value is read as a raw int because the property store is typed by int, not
                 // by this enum.
                 int valueRaw;
                 // The status is kept in retVal so that the out value can still be assigned before
                 // returning. An out parameter must be assigned on every normal return.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccMulticarrierFilterEnabled, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccMulticarrierFilterEnabled, updatedSelectorString, out valueRaw);
                 // The cast does not check that valueRaw is a defined member of the enum. An
                 // unknown int comes back as an unnamed enum value instead of an error. The cast
                 // runs even when retVal reports a failure, so value is only meaningful when retVal
@@ -103,10 +103,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The enum is passed as its underlying int. Any int-valued enum, including one not
                 // defined by a named member, reaches the property store unchecked here.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccMulticarrierFilterEnabled, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccMulticarrierFilterEnabled, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -123,11 +123,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // The same raw-int read and unchecked cast as in the filter getter apply here. The
                 // out value follows the raw int whatever the status.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccMulticarrierTimeSynchronizationMode, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccMulticarrierTimeSynchronizationMode, updatedSelectorString, out valueRaw);
                 value = (RFmxLteMXModAccMulticarrierTimeSynchronizationMode)valueRaw;
                 return retVal;
             }
@@ -146,10 +146,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The enum is cast to int with no range check. Validation, if any, happens in the
                 // property store, and its result is the returned status.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccMulticarrierTimeSynchronizationMode, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccMulticarrierTimeSynchronizationMode, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -166,12 +166,12 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // The synchronization mode decides the unit of the measurement offset and length:
                 // slots for Slot and symbols for Symbol. Read those two values together with this
                 // one.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccSynchronizationMode, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccSynchronizationMode, updatedSelectorString, out valueRaw);
                 // The cast is unchecked. A raw value outside the enum is returned as an unnamed
                 // enum value.
                 value = (RFmxLteMXModAccSynchronizationMode)valueRaw;
@@ -192,10 +192,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // Changing this mode changes the unit in which the stored offset and length are
                 // interpreted. The numbers themselves are not rescaled by this call.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccSynchronizationMode, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccSynchronizationMode, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -212,11 +212,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The offset is a slot or symbol index, depending on the synchronization mode. For
                 // example, offset 2 with length 3 in Symbol mode covers symbols 2, 3 and 4, ending
                 // at 2 + 3 - 1.
-                return Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccMeasurementOffset, defaultedSelectorString, out value);
+                return Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccMeasurementOffset, updatedSelectorString, out value);
             }
             finally
             {
@@ -233,10 +233,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The offset is written alone, with no check against the length or the mode. A
                 // combined update is made through ConfigureSynchronizationModeAndInterval.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccMeasurementOffset, defaultedSelectorString, value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccMeasurementOffset, updatedSelectorString, value);
             }
             finally
             {
@@ -253,10 +253,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The length counts slots or symbols according to the synchronization mode. Offset
                 // 0 with length 1 measures a single unit.
-                return Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccMeasurementLength, defaultedSelectorString, out value);
+                return Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccMeasurementLength, updatedSelectorString, out value);
             }
             finally
             {
@@ -273,10 +273,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The length is stored on its own. Its pairing with the offset and the mode is not
                 // checked here.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccMeasurementLength, defaultedSelectorString, value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccMeasurementLength, updatedSelectorString, value);
             }
             finally
             {
@@ -293,11 +293,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // The same unchecked cast pattern applies. The out value is set from the raw int
                 // after the call, whatever its status.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccIQOriginOffsetEstimationEnabled, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccIQOriginOffsetEstimationEnabled, updatedSelectorString, out valueRaw);
                 value = (RFmxLteMXModAccIQOriginOffsetEstimationEnabled)valueRaw;
                 return retVal;
             }
@@ -316,9 +316,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The enum is passed as int and not validated on this side.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccIQOriginOffsetEstimationEnabled, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccIQOriginOffsetEstimationEnabled, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -335,12 +335,12 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // The property id is named ModAccIQMismatchEstimationEnabled, while the enum type
                 // is RFmxLteMXModAccIQMismatchEstimationsEnabled. The two are linked only by the
                 // cast.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccIQMismatchEstimationEnabled, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccIQMismatchEstimationEnabled, updatedSelectorString, out valueRaw);
                 // The cast is unchecked. The out value follows the raw int.
                 value = (RFmxLteMXModAccIQMismatchEstimationsEnabled)valueRaw;
                 return retVal;
@@ -360,9 +360,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The enum is cast to int for the IQ mismatch estimation property.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccIQMismatchEstimationEnabled, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccIQMismatchEstimationEnabled, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -379,10 +379,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // The gain imbalance correction is read as a raw int and then cast.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccIQGainImbalanceCorrectionEnabled, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccIQGainImbalanceCorrectionEnabled, updatedSelectorString, out valueRaw);
                 value = (RFmxLteMXModAccIQGainImbalanceCorrectionEnabled)valueRaw;
                 return retVal;
             }
@@ -401,10 +401,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The enum is written as int. The store decides whether the value is accepted and
                 // reports this in the returned status.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccIQGainImbalanceCorrectionEnabled, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccIQGainImbalanceCorrectionEnabled, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -421,11 +421,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // The quadrature error correction is read as a raw int, followed by the unchecked
                 // cast below.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccIQQuadratureErrorCorrectionEnabled, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccIQQuadratureErrorCorrectionEnabled, updatedSelectorString, out valueRaw);
                 value = (RFmxLteMXModAccIQQuadratureErrorCorrectionEnabled)valueRaw;
                 return retVal;
             }
@@ -444,9 +444,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The enum is written as int. No check is made on this side.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccIQQuadratureErrorCorrectionEnabled, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccIQQuadratureErrorCorrectionEnabled, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -463,10 +463,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // The timing skew correction is read as a raw int.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccIQTimingSkewCorrectionEnabled, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccIQTimingSkewCorrectionEnabled, updatedSelectorString, out valueRaw);
                 value = (RFmxLteMXModAccIQTimingSkewCorrectionEnabled)valueRaw;
                 return retVal;
             }
@@ -485,9 +485,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The enum is written as int.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccIQTimingSkewCorrectionEnabled, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccIQTimingSkewCorrectionEnabled, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -504,11 +504,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // The spectrum inversion flag is read as a raw int. Per its description, it takes
                 // effect only when the number of analysis threads is 1.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccSpectrumInverted, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccSpectrumInverted, updatedSelectorString, out valueRaw);
                 value = (RFmxLteMXModAccSpectrumInverted)valueRaw;
                 return retVal;
             }
@@ -527,10 +527,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The value is stored regardless of the number of analysis threads. The two
                 // settings are not cross-checked in this call.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccSpectrumInverted, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccSpectrumInverted, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -547,10 +547,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // The channel estimation type is read as a raw int and cast without a range check.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccChannelEstimationType, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccChannelEstimationType, updatedSelectorString, out valueRaw);
                 value = (RFmxLteMXModAccChannelEstimationType)valueRaw;
                 return retVal;
             }
@@ -569,9 +569,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The enum is written as int.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccChannelEstimationType, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccChannelEstimationType, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -588,11 +588,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // The EVM unit is read as a raw int. The unit applies to EVM results read later,
                 // not to anything in this class.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccEvmUnit, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccEvmUnit, updatedSelectorString, out valueRaw);
                 value = (RFmxLteMXModAccEvmUnit)valueRaw;
                 return retVal;
             }
@@ -611,10 +611,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // This writes the same property as ConfigureEvmUnit, but through the property
                 // store instead of Impl.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccEvmUnit, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccEvmUnit, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -631,11 +631,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // The FFT window type is read as a raw int. Per the descriptions, a Raised Cosine
                 // type makes the window offset and length ignored.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccFftWindowType, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccFftWindowType, updatedSelectorString, out valueRaw);
                 value = (RFmxLteMXModAccFftWindowType)valueRaw;
                 return retVal;
             }
@@ -654,9 +654,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The type is written alone. The offset and length stay as previously stored.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccFftWindowType, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccFftWindowType, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -673,10 +673,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The offset is read as a double. Its default is 0.0, which starts the FFT at the
                 // reference cyclic prefix.
-                return Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccFftWindowOffset, defaultedSelectorString, out value);
+                return Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccFftWindowOffset, updatedSelectorString, out value);
             }
             finally
             {
@@ -693,10 +693,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The offset is written with no range check on this side. It has no effect while
                 // the window type is Raised Cosine.
-                return Session.Properties.SetDouble(RFmxLteMXPropertyId.ModAccFftWindowOffset, defaultedSelectorString, value);
+                return Session.Properties.SetDouble(RFmxLteMXPropertyId.ModAccFftWindowOffset, updatedSelectorString, value);
             }
             finally
             {
@@ -713,10 +713,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The length is in FFT bins. A value of 0 selects the span from half a cyclic
                 // prefix before the nominal start to half a cyclic prefix after the nominal end.
-                return Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccFftWindowLength, defaultedSelectorString, out value);
+                return Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccFftWindowLength, updatedSelectorString, out value);
             }
             finally
             {
@@ -733,10 +733,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // A length of 0 is a meaningful setting here, not "unset". It picks the
                 // cyclic-prefix-based default span.
-                return Session.Properties.SetDouble(RFmxLteMXPropertyId.ModAccFftWindowLength, defaultedSelectorString, value);
+                return Session.Properties.SetDouble(RFmxLteMXPropertyId.ModAccFftWindowLength, updatedSelectorString, value);
             }
             finally
             {
@@ -753,11 +753,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // The common clock source flag is read as a raw int and cast without a range
                 // check.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccCommonClockSourceEnabled, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccCommonClockSourceEnabled, updatedSelectorString, out valueRaw);
                 value = (RFmxLteMXModAccCommonClockSourceEnabled)valueRaw;
                 return retVal;
             }
@@ -776,10 +776,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // This is the same property that ConfigureCommonClockSourceEnabled writes through
                 // Impl.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccCommonClockSourceEnabled, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccCommonClockSourceEnabled, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -796,12 +796,12 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // The exclusion period flag is read as a raw int. Per its description, it works
                 // together with the exclusion period length property, which is not accessible from
                 // this class.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccEvmWithExclusionPeriodEnabled, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccEvmWithExclusionPeriodEnabled, updatedSelectorString, out valueRaw);
                 value = (RFmxLteMXModAccEvmWithExclusionPeriodEnabled)valueRaw;
                 return retVal;
             }
@@ -820,9 +820,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The enum is written as int.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccEvmWithExclusionPeriodEnabled, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccEvmWithExclusionPeriodEnabled, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -839,10 +839,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // The spectral flatness condition is read as a raw int.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccSpectralFlatnessCondition, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccSpectralFlatnessCondition, updatedSelectorString, out valueRaw);
                 value = (RFmxLteMXModAccSpectralFlatnessCondition)valueRaw;
                 return retVal;
             }
@@ -861,9 +861,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The enum is written as int.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccSpectralFlatnessCondition, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccSpectralFlatnessCondition, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -880,10 +880,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // The in-band emission mask type is read as a raw int.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccInBandEmissionMaskType, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccInBandEmissionMaskType, updatedSelectorString, out valueRaw);
                 value = (RFmxLteMXModAccInBandEmissionMaskType)valueRaw;
                 return retVal;
             }
@@ -902,10 +902,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The same property is also written by ConfigureInBandEmissionMaskType through
                 // Impl.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccInBandEmissionMaskType, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccInBandEmissionMaskType, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -922,11 +922,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // The averaging flag is read as a raw int. It pairs with the averaging count
                 // below.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccAveragingEnabled, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccAveragingEnabled, updatedSelectorString, out valueRaw);
                 value = (RFmxLteMXModAccAveragingEnabled)valueRaw;
                 return retVal;
             }
@@ -945,10 +945,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The flag is written without changing the count. ConfigureAveraging sets both in
                 // one call.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccAveragingEnabled, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccAveragingEnabled, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -965,9 +965,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The count is the number of acquisitions averaged.
-                return Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccAveragingCount, defaultedSelectorString, out value);
+                return Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccAveragingCount, updatedSelectorString, out value);
             }
             finally
             {
@@ -984,10 +984,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The count is written with no range check on this side. Zero or negative values
                 // are left for the store to accept or reject through the status code.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccAveragingCount, defaultedSelectorString, value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccAveragingCount, updatedSelectorString, value);
             }
             finally
             {
@@ -1004,10 +1004,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // When true, traces are kept for every acquisition in the averaging count. When
                 // false, only the last acquisition's trace is kept.
-                return Session.Properties.GetBool(RFmxLteMXPropertyId.ModAccAllTracesEnabled, defaultedSelectorString, out value);
+                return Session.Properties.GetBool(RFmxLteMXPropertyId.ModAccAllTracesEnabled, updatedSelectorString, out value);
             }
             finally
             {
@@ -1024,9 +1024,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // This is written as a bool, unlike the enum-typed flags in this class.
-                return Session.Properties.SetBool(RFmxLteMXPropertyId.ModAccAllTracesEnabled, defaultedSelectorString, value);
+                return Session.Properties.SetBool(RFmxLteMXPropertyId.ModAccAllTracesEnabled, updatedSelectorString, value);
             }
             finally
             {
@@ -1043,10 +1043,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The thread count also decides whether the spectrum inversion setting is
                 // honoured, which happens only at 1.
-                return Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccNumberOfAnalysisThreads, defaultedSelectorString, out value);
+                return Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccNumberOfAnalysisThreads, updatedSelectorString, out value);
             }
             finally
             {
@@ -1063,10 +1063,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The count is written unchecked. Setting any value other than 1 changes how the
                 // spectrum inversion setting is applied.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccNumberOfAnalysisThreads, defaultedSelectorString, value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccNumberOfAnalysisThreads, updatedSelectorString, value);
             }
             finally
             {
@@ -1083,10 +1083,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // The pre-FFT error estimation interval is read as a raw int.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccPreFftErrorEstimationInterval, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccPreFftErrorEstimationInterval, updatedSelectorString, out valueRaw);
                 value = (RFmxLteMXModAccPreFftErrorEstimationInterval)valueRaw;
                 return retVal;
             }
@@ -1105,9 +1105,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The enum is written as int.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccPreFftErrorEstimationInterval, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccPreFftErrorEstimationInterval, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -1124,10 +1124,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // The symbol clock error estimation flag is read as a raw int.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccSymbolClockErrorEstimationEnabled, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccSymbolClockErrorEstimationEnabled, updatedSelectorString, out valueRaw);
                 value = (RFmxLteMXModAccSymbolClockErrorEstimationEnabled)valueRaw;
                 return retVal;
             }
@@ -1146,9 +1146,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The enum is written as int.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccSymbolClockErrorEstimationEnabled, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccSymbolClockErrorEstimationEnabled, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -1165,11 +1165,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // The timing tracking flag is read as a raw int. Per its description, it has no
                 // effect when synchronization is by slot.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccTimingTrackingEnabled, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccTimingTrackingEnabled, updatedSelectorString, out valueRaw);
                 value = (RFmxLteMXModAccTimingTrackingEnabled)valueRaw;
                 return retVal;
             }
@@ -1188,10 +1188,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The value is stored whatever the synchronization mode. The two settings are not
                 // cross-checked in this call.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccTimingTrackingEnabled, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccTimingTrackingEnabled, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -1208,11 +1208,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // The phase tracking flag is read as a raw int. Its effect depends on the
                 // synchronization mode: per symbol in Symbol mode and per slot in Slot mode.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccPhaseTrackingEnabled, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccPhaseTrackingEnabled, updatedSelectorString, out valueRaw);
                 value = (RFmxLteMXModAccPhaseTrackingEnabled)valueRaw;
                 return retVal;
             }
@@ -1231,9 +1231,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The enum is written as int.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccPhaseTrackingEnabled, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccPhaseTrackingEnabled, updatedSelectorString, (int)value);
             }
             finally
             {
@@ -1251,10 +1251,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // Both averaging settings go to Impl in one call, instead of two separate property
                 // writes. The enum is passed as its int value.
-                return Session.Impl.ModAccConfigureAveraging(defaultedSelectorString, (int)averagingEnabled, averagingCount);
+                return Session.Impl.ModAccConfigureAveraging(updatedSelectorString, (int)averagingEnabled, averagingCount);
             }
             finally
             {
@@ -1271,10 +1271,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // This goes through Impl rather than the property store, and writes the same
                 // setting as SetCommonClockSourceEnabled.
-                return Session.Impl.ModAccConfigureCommonClockSourceEnabled(defaultedSelectorString, (int)commonClockSourceEnabled);
+                return Session.Impl.ModAccConfigureCommonClockSourceEnabled(updatedSelectorString, (int)commonClockSourceEnabled);
             }
             finally
             {
@@ -1291,9 +1291,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The EVM unit is sent to Impl as int.
-                return Session.Impl.ModAccConfigureEvmUnit(defaultedSelectorString, (int)evmUnit);
+                return Session.Impl.ModAccConfigureEvmUnit(updatedSelectorString, (int)evmUnit);
             }
             finally
             {
@@ -1310,9 +1310,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // Only the offset is changed. The window type and length stay as stored.
-                return Session.Impl.ModAccConfigureFftWindowOffset(defaultedSelectorString, fftWindowOffset);
+                return Session.Impl.ModAccConfigureFftWindowOffset(updatedSelectorString, fftWindowOffset);
             }
             finally
             {
@@ -1331,10 +1331,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // Type, offset and length are sent together in one call, so they are set as one
                 // group instead of three separate property writes.
-                return Session.Impl.ModAccConfigureFftWindowPosition(defaultedSelectorString, (int)fftWindowType, fftWindowOffset, fftWindowLength);
+                return Session.Impl.ModAccConfigureFftWindowPosition(updatedSelectorString, (int)fftWindowType, fftWindowOffset, fftWindowLength);
             }
             finally
             {
@@ -1351,9 +1351,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The mask type is sent to Impl as int.
-                return Session.Impl.ModAccConfigureInBandEmissionMaskType(defaultedSelectorString, (int)inBandEmissionMaskType);
+                return Session.Impl.ModAccConfigureInBandEmissionMaskType(updatedSelectorString, (int)inBandEmissionMaskType);
             }
             finally
             {
@@ -1372,11 +1372,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // Mode, offset and length are sent together. Because the unit of the offset and
                 // length depends on the mode, setting them in one call avoids a state where the
                 // numbers are read in the wrong unit.
-                return Session.Impl.ModAccConfigureSynchronizationModeAndInterval(defaultedSelectorString, (int)synchronizationMode, measurementOffset, measurementLength);
+                return Session.Impl.ModAccConfigureSynchronizationModeAndInterval(updatedSelectorString, (int)synchronizationMode, measurementOffset, measurementLength);
             }
             finally
             {
@@ -1395,11 +1395,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 int valueRaw;
                 // This reads the same property id as GetMulticarrierFilterEnabled, so both methods
                 // return the same stored value.
-                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccMulticarrierFilterEnabled, defaultedSelectorString, out valueRaw);
+                int retVal = Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccMulticarrierFilterEnabled, updatedSelectorString, out valueRaw);
                 // The same unchecked cast applies as in the non-obsolete getter.
                 value = (RFmxLteMXModAccMulticarrierFilterEnabled)valueRaw;
                 return retVal;
@@ -1420,10 +1420,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                string defaultedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
+                string updatedSelectorString = NationalInstruments.RFmx.LteMX.Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // This writes the same property id as SetMulticarrierFilterEnabled. A value set
                 // through either method is seen by both getters.
-                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccMulticarrierFilterEnabled, defaultedSelectorString, (int)value);
+                return Session.Properties.SetInt(RFmxLteMXPropertyId.ModAccMulticarrierFilterEnabled, updatedSelectorString, (int)value);
             }
             finally
             {

@@ -33,11 +33,11 @@ namespace NationalInstruments.RFmx.LteMX
                 // The selector is checked and rewritten only after the lock is held, so the signal
                 // configuration name it reads and the read below fall under the same hold. The
                 // rewritten string, not the caller's, is what reaches the property store.
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The status code from the property store is passed back unchanged. This method
                 // does not throw on a nonzero code and does not touch value based on it. The
                 // result is linear, so 0.05 here is 5 %, or 20·log10(0.05) ≈ −26 dB.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsCompositeEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsCompositeEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -60,11 +60,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The property id is the only line that differs between these accessors. A wrong
                 // id still compiles and returns a different result under this method's name. This
                 // value is the peak over the interval and is also linear.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMaximumPeakCompositeEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMaximumPeakCompositeEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -83,9 +83,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The value is a percentage, so 1.5 means 1.5 % rather than 0.015.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsCompositeMagnitudeError, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsCompositeMagnitudeError, updatedSelectorString, out value);
             }
             finally
             {
@@ -104,10 +104,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This peak magnitude error is also a percentage, reported on the same scale as
                 // the mean above.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMaximumPeakCompositeMagnitudeError, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMaximumPeakCompositeMagnitudeError, updatedSelectorString, out value);
             }
             finally
             {
@@ -126,10 +126,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The value is in degrees. Convert with π/180 before using it as radians; for
                 // example, 2° ≈ 0.0349 rad.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsCompositePhaseError, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsCompositePhaseError, updatedSelectorString, out value);
             }
             finally
             {
@@ -148,9 +148,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This peak phase error is in degrees, on the same scale as the mean phase error.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMaximumPeakCompositePhaseError, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMaximumPeakCompositePhaseError, updatedSelectorString, out value);
             }
             finally
             {
@@ -171,11 +171,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The index is returned exactly as stored, with no range check here. Reading slot,
                 // symbol and subcarrier through three accessors takes three separate lock holds;
                 // FetchCompositeEvm returns all three from a single call.
-                result = this.Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccResultsPeakCompositeEvmSlotIndex, signalName, out value);
+                result = this.Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccResultsPeakCompositeEvmSlotIndex, updatedSelectorString, out value);
             }
             finally
             {
@@ -194,9 +194,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This OFDM symbol index is returned as stored, with no range check.
-                result = this.Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccResultsPeakCompositeEvmSymbolIndex, signalName, out value);
+                result = this.Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccResultsPeakCompositeEvmSymbolIndex, updatedSelectorString, out value);
             }
             finally
             {
@@ -215,9 +215,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This subcarrier index is returned as stored, with no range check.
-                result = this.Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccResultsPeakCompositeEvmSubcarrierIndex, signalName, out value);
+                result = this.Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccResultsPeakCompositeEvmSubcarrierIndex, updatedSelectorString, out value);
             }
             finally
             {
@@ -236,10 +236,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This is the PDSCH-only value, unlike the composite value, which covers every
                 // channel listed for the composite accessors. It is linear.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPdschMeanRmsEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPdschMeanRmsEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -258,10 +258,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This is the QPSK-only part of the PDSCH EVM. It is read independently of the
                 // per-modulation values that follow.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPdschMeanRmsQpskEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPdschMeanRmsQpskEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -280,9 +280,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value covers only the 16 QAM points.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPdschMeanRms16QamEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPdschMeanRms16QamEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -301,9 +301,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value covers only the 64 QAM points.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPdschMeanRms64QamEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPdschMeanRms64QamEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -322,9 +322,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value covers only the 256 QAM points.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPdschMeanRms256QamEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPdschMeanRms256QamEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -343,10 +343,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value covers only the 1024 QAM points. FetchPdschEvmArray does not include
                 // this value; it has its own fetch.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPdschMeanRms1024QamEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPdschMeanRms1024QamEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -365,9 +365,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value covers only the CSRS symbols and is linear.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsCsrsEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsCsrsEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -385,11 +385,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value covers only the PSS symbols and is linear.
                 // FetchSynchronizationSignalEvm returns it together with the SSS value in one
                 // call.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsPssEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsPssEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -407,9 +407,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value covers only the SSS symbols and is linear.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsSssEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsSssEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -427,9 +427,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value covers only the PBCH symbols and is linear.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsPbchEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsPbchEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -447,9 +447,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value covers only the PCFICH symbols and is linear.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsPcfichEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsPcfichEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -467,9 +467,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value covers only the PDCCH symbols and is linear.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsPdcchEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsPdcchEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -487,9 +487,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value covers only the PHICH symbols and is linear.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsPhichEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsPhichEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -507,10 +507,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The value is in dBm; for example, 23 dBm ≈ 200 mW. It covers only the symbols
                 // carrying the synchronization and reference signals.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsDownlinkRSTransmitPower, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsDownlinkRSTransmitPower, updatedSelectorString, out value);
             }
             finally
             {
@@ -528,10 +528,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The value is in dBm and covers the symbols excluded from the reading above, so
                 // the two together split the symbols between them.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsDownlinkOfdmSymbolTransmitPower, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsDownlinkOfdmSymbolTransmitPower, updatedSelectorString, out value);
             }
             finally
             {
@@ -550,9 +550,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The cell identity is returned as stored; no range check is made here.
-                result = this.Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccResultsDownlinkDetectedCellID, signalName, out value);
+                result = this.Session.Properties.GetInt(RFmxLteMXPropertyId.ModAccResultsDownlinkDetectedCellID, updatedSelectorString, out value);
             }
             finally
             {
@@ -571,9 +571,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The value is in dB. It is a margin against the limit, not an absolute power.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsInBandEmissionMargin, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsInBandEmissionMargin, updatedSelectorString, out value);
             }
             finally
             {
@@ -592,9 +592,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The value is in dB and covers Range 1 only.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsSpectralFlatnessRange1MaximumToRange1Minimum, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsSpectralFlatnessRange1MaximumToRange1Minimum, updatedSelectorString, out value);
             }
             finally
             {
@@ -613,9 +613,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The value is in dB and covers Range 2 only.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsSpectralFlatnessRange2MaximumToRange2Minimum, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsSpectralFlatnessRange2MaximumToRange2Minimum, updatedSelectorString, out value);
             }
             finally
             {
@@ -634,10 +634,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The value is in dB and runs from Range 1 to Range 2. Its mirror, Range 2 to
                 // Range 1, uses a different property id further down.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsSpectralFlatnessRange1MaximumToRange2Minimum, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsSpectralFlatnessRange1MaximumToRange2Minimum, updatedSelectorString, out value);
             }
             finally
             {
@@ -656,10 +656,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value covers only the PUSCH data symbols. DM-RS symbols have separate
                 // accessors.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPuschMeanRmsDataEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPuschMeanRmsDataEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -677,10 +677,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This is the peak over the PUSCH data symbols. It is a separate property read
                 // from the mean value above.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPuschMaximumPeakDataEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPuschMaximumPeakDataEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -698,9 +698,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value covers only the PUSCH DM-RS symbols.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPuschMeanRmsDmrsEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPuschMeanRmsDmrsEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -719,9 +719,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The value is a percentage, taken from the worst single symbol's RMS DM-RS EVM.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPuschMaximumPeakDmrsEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPuschMaximumPeakDmrsEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -739,10 +739,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The mean power of the PUSCH data symbols is read independently of the DM-RS
                 // power.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPuschMeanDataPower, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPuschMeanDataPower, updatedSelectorString, out value);
             }
             finally
             {
@@ -760,10 +760,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The mean power of the PUSCH DM-RS symbols. FetchPuschSymbolPower returns it
                 // together with the data power in one call.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPuschMeanDmrsPower, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPuschMeanDmrsPower, updatedSelectorString, out value);
             }
             finally
             {
@@ -782,9 +782,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value covers only the SRS symbols and is linear.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsSrsEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanRmsSrsEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -802,10 +802,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This is the mean power of the SRS symbols. FetchSrsEvm returns it together with
                 // the SRS EVM.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanSrsPower, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanSrsPower, updatedSelectorString, out value);
             }
             finally
             {
@@ -823,9 +823,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value covers only the NPUSCH data symbols and is linear.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsNPuschMeanRmsDataEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsNPuschMeanRmsDataEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -843,9 +843,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This is the peak over the NPUSCH data symbols.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsNPuschMaximumPeakDataEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsNPuschMaximumPeakDataEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -863,9 +863,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value covers only the NPUSCH DM-RS symbols.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsNPuschMeanRmsDmrsEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsNPuschMeanRmsDmrsEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -884,9 +884,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value is a percentage, taken from the worst single symbol's RMS DM-RS EVM.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsNPuschMaximumPeakDmrsEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsNPuschMaximumPeakDmrsEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -904,9 +904,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The mean power of the NPUSCH data symbols.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsNPuschMeanDataPower, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsNPuschMeanDataPower, updatedSelectorString, out value);
             }
             finally
             {
@@ -924,9 +924,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The mean power of the NPUSCH DM-RS symbols.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsNPuschMeanDmrsPower, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsNPuschMeanDmrsPower, updatedSelectorString, out value);
             }
             finally
             {
@@ -945,10 +945,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This is the mirror of the Range 1 to Range 2 reading and has its own property
                 // id. It is in dB.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsSpectralFlatnessRange2MaximumToRange1Minimum, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsSpectralFlatnessRange2MaximumToRange1Minimum, updatedSelectorString, out value);
             }
             finally
             {
@@ -967,10 +967,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The value is in dB and is a margin for the subblock gap, distinct from the
                 // carrier's in-band emission margin.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsSubblockInBandEmissionMargin, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsSubblockInBandEmissionMargin, updatedSelectorString, out value);
             }
             finally
             {
@@ -989,10 +989,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The PSSCH interval is counted in subframes rather than slots. The value is
                 // linear.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPsschMeanRmsDataEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPsschMeanRmsDataEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -1010,9 +1010,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This is the peak over the PSSCH data symbols.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPsschMaximumPeakDataEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPsschMaximumPeakDataEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -1030,9 +1030,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value covers only the PSSCH DM-RS symbols.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPsschMeanRmsDmrsEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPsschMeanRmsDmrsEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -1051,9 +1051,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value is a percentage, taken from the worst single symbol's RMS DM-RS EVM.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPsschMaximumPeakDmrsEvm, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPsschMaximumPeakDmrsEvm, updatedSelectorString, out value);
             }
             finally
             {
@@ -1071,9 +1071,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The mean power of the PSSCH data symbols.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPsschMeanDataPower, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPsschMeanDataPower, updatedSelectorString, out value);
             }
             finally
             {
@@ -1091,9 +1091,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The mean power of the PSSCH DM-RS symbols.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPsschMeanDmrsPower, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsPsschMeanDmrsPower, updatedSelectorString, out value);
             }
             finally
             {
@@ -1111,10 +1111,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value is a fraction of the subcarrier spacing, not Hz. At 15 kHz spacing, a
                 // reading of 0.01 means 150 Hz.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanFrequencyError, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanFrequencyError, updatedSelectorString, out value);
             }
             finally
             {
@@ -1132,10 +1132,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This value is also a fraction of the subcarrier spacing. At 15 kHz spacing, a
                 // peak of −0.02 means a 300 Hz offset.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMaximumPeakFrequencyError, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMaximumPeakFrequencyError, updatedSelectorString, out value);
             }
             finally
             {
@@ -1153,9 +1153,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The value is in watts, not dBm. For example, 1e-6 W = −30 dBm.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanIQOriginOffset, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanIQOriginOffset, updatedSelectorString, out value);
             }
             finally
             {
@@ -1173,10 +1173,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // This peak is also in watts. Convert with 10·log10(W / 1 mW) to compare it with
                 // dBm readings.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMaximumPeakIQOriginOffset, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMaximumPeakIQOriginOffset, updatedSelectorString, out value);
             }
             finally
             {
@@ -1194,10 +1194,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The value is in dB. For example, 0.1 dB is an amplitude ratio of 10^(0.1/20) ≈
                 // 1.0116, about 1.2 %.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanIQGainImbalance, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanIQGainImbalance, updatedSelectorString, out value);
             }
             finally
             {
@@ -1215,9 +1215,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The value is in degrees.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanQuadratureError, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanQuadratureError, updatedSelectorString, out value);
             }
             finally
             {
@@ -1235,9 +1235,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The value is in seconds. For example, 1e-9 means 1 ns.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanIQTimingSkew, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanIQTimingSkew, updatedSelectorString, out value);
             }
             finally
             {
@@ -1256,9 +1256,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The value is in seconds and is read as stored, with no check here.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanTimeOffset, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanTimeOffset, updatedSelectorString, out value);
             }
             finally
             {
@@ -1276,10 +1276,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The value is in ppm. For example, 0.5 ppm over a 10 ms frame is 0.5e-6 × 10e-3 s
                 // = 5 ns.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanSymbolClockError, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsMeanSymbolClockError, updatedSelectorString, out value);
             }
             finally
             {
@@ -1297,9 +1297,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The value is in watts and covers only the subblock gap portion of the carrier.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsSubblockMeanIQOriginOffset, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsSubblockMeanIQOriginOffset, updatedSelectorString, out value);
             }
             finally
             {
@@ -1317,9 +1317,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The value is in dB and covers only the subblock gap portion.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsSubblockMeanIQGainImbalance, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsSubblockMeanIQGainImbalance, updatedSelectorString, out value);
             }
             finally
             {
@@ -1337,9 +1337,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The value is in degrees and covers only the subblock gap portion.
-                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsSubblockMeanQuadratureError, signalName, out value);
+                result = this.Session.Properties.GetDouble(RFmxLteMXPropertyId.ModAccResultsSubblockMeanQuadratureError, updatedSelectorString, out value);
             }
             finally
             {
@@ -1387,11 +1387,11 @@ namespace NationalInstruments.RFmx.LteMX
                 this.Session.SessionFunctionLock.EnterReadLock();
                 // The empty selector is described as meaning the default signal. Whatever the
                 // caller passes, only the rewritten name is sent on.
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The timeout is passed through untouched; this layer applies no default or range
                 // check to it. The read lock stays held for the whole fetch, so a writer on this
                 // session waits at least as long as the fetch takes.
-                result = this.Session.Impl.ModAccFetchCompositeEvmArray(signalName, timeout, ref meanRmsCompositeEvm, ref maximumPeakCompositeEvm, ref meanFrequencyError, ref peakCompositeEvmSymbolIndex, ref peakCompositeEvmSubcarrierIndex, ref peakCompositeEvmSlotIndex);
+                result = this.Session.Impl.ModAccFetchCompositeEvmArray(updatedSelectorString, timeout, ref meanRmsCompositeEvm, ref maximumPeakCompositeEvm, ref meanFrequencyError, ref peakCompositeEvmSymbolIndex, ref peakCompositeEvmSubcarrierIndex, ref peakCompositeEvmSlotIndex);
             }
             finally
             {
@@ -1424,11 +1424,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Four double arrays of the same type are passed in a row. Swapping two of them
                 // still compiles but silently crosses magnitude and phase results, so the order
                 // must match the Impl signature exactly.
-                result = this.Session.Impl.ModAccFetchCompositeMagnitudeAndPhaseErrorArray(signalName, timeout, ref meanRmsCompositeMagnitudeError, ref maximumPeakCompositeMagnitudeError, ref meanRmsCompositePhaseError, ref maximumPeakCompositePhaseError);
+                result = this.Session.Impl.ModAccFetchCompositeMagnitudeAndPhaseErrorArray(updatedSelectorString, timeout, ref meanRmsCompositeMagnitudeError, ref maximumPeakCompositeMagnitudeError, ref meanRmsCompositePhaseError, ref maximumPeakCompositePhaseError);
             }
             finally
             {
@@ -1453,10 +1453,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The array is passed by reference, so the callee may replace the caller's array
                 // rather than fill it in place.
-                result = this.Session.Impl.ModAccFetchCsrsConstellation(signalName, timeout, ref csrsConstellation);
+                result = this.Session.Impl.ModAccFetchCsrsConstellation(updatedSelectorString, timeout, ref csrsConstellation);
             }
             finally
             {
@@ -1481,9 +1481,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may replace the caller's array.
-                result = this.Session.Impl.ModAccFetchCsrsEvmArray(signalName, timeout, ref meanRmsCsrsEvm);
+                result = this.Session.Impl.ModAccFetchCsrsEvmArray(updatedSelectorString, timeout, ref meanRmsCsrsEvm);
             }
             finally
             {
@@ -1508,9 +1508,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may replace this int array; its contents are not range-checked here.
-                result = this.Session.Impl.ModAccFetchDownlinkDetectedCellIDArray(signalName, timeout, ref detectedCellID);
+                result = this.Session.Impl.ModAccFetchDownlinkDetectedCellIDArray(updatedSelectorString, timeout, ref detectedCellID);
             }
             finally
             {
@@ -1535,9 +1535,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may replace the constellation array.
-                result = this.Session.Impl.ModAccFetchDownlinkPbchConstellation(signalName, timeout, ref pbchConstellation);
+                result = this.Session.Impl.ModAccFetchDownlinkPbchConstellation(updatedSelectorString, timeout, ref pbchConstellation);
             }
             finally
             {
@@ -1562,9 +1562,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may replace the constellation array.
-                result = this.Session.Impl.ModAccFetchDownlinkPcfichConstellation(signalName, timeout, ref pcfichConstellation);
+                result = this.Session.Impl.ModAccFetchDownlinkPcfichConstellation(updatedSelectorString, timeout, ref pcfichConstellation);
             }
             finally
             {
@@ -1589,9 +1589,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may replace the constellation array.
-                result = this.Session.Impl.ModAccFetchDownlinkPdcchConstellation(signalName, timeout, ref pdcchConstellation);
+                result = this.Session.Impl.ModAccFetchDownlinkPdcchConstellation(updatedSelectorString, timeout, ref pdcchConstellation);
             }
             finally
             {
@@ -1616,9 +1616,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may replace the constellation array.
-                result = this.Session.Impl.ModAccFetchDownlinkPhichConstellation(signalName, timeout, ref phichConstellation);
+                result = this.Session.Impl.ModAccFetchDownlinkPhichConstellation(updatedSelectorString, timeout, ref phichConstellation);
             }
             finally
             {
@@ -1649,11 +1649,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Four double arrays are passed in a row. Keep the order (RS power, OFDM symbol
                 // power, reserved1, reserved2) identical to the Impl signature, since a swap
                 // compiles.
-                result = this.Session.Impl.ModAccFetchDownlinkTransmitPowerArray(signalName, timeout, ref RSTransmitPower, ref ofdmSymbolTransmitPower, ref reserved1, ref reserved2);
+                result = this.Session.Impl.ModAccFetchDownlinkTransmitPowerArray(updatedSelectorString, timeout, ref RSTransmitPower, ref ofdmSymbolTransmitPower, ref reserved1, ref reserved2);
             }
             finally
             {
@@ -1680,10 +1680,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The waveform is passed by reference, so the callee may hand back a different
                 // waveform object.
-                result = this.Session.Impl.ModAccFetchEvmPerSlotTrace(signalName, timeout, ref rmsEvmPerSlot);
+                result = this.Session.Impl.ModAccFetchEvmPerSlotTrace(updatedSelectorString, timeout, ref rmsEvmPerSlot);
             }
             finally
             {
@@ -1710,9 +1710,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may hand back a different waveform object.
-                result = this.Session.Impl.ModAccFetchEvmPerSubcarrierTrace(signalName, timeout, ref meanRmsEvmPerSubcarrier);
+                result = this.Session.Impl.ModAccFetchEvmPerSubcarrierTrace(updatedSelectorString, timeout, ref meanRmsEvmPerSubcarrier);
             }
             finally
             {
@@ -1739,9 +1739,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may hand back a different waveform object.
-                result = this.Session.Impl.ModAccFetchEvmPerSymbolTrace(signalName, timeout, ref rmsEvmPerSymbol);
+                result = this.Session.Impl.ModAccFetchEvmPerSymbolTrace(updatedSelectorString, timeout, ref rmsEvmPerSymbol);
             }
             finally
             {
@@ -1766,9 +1766,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may hand back a different waveform object.
-                result = this.Session.Impl.ModAccFetchEvmHighPerSymbolTrace(signalName, timeout, ref evmHighPerSymbol);
+                result = this.Session.Impl.ModAccFetchEvmHighPerSymbolTrace(updatedSelectorString, timeout, ref evmHighPerSymbol);
             }
             finally
             {
@@ -1793,9 +1793,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may hand back a different waveform object.
-                result = this.Session.Impl.ModAccFetchEvmLowPerSymbolTrace(signalName, timeout, ref evmLowPerSymbol);
+                result = this.Session.Impl.ModAccFetchEvmLowPerSymbolTrace(updatedSelectorString, timeout, ref evmLowPerSymbol);
             }
             finally
             {
@@ -1820,9 +1820,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may replace the caller's array.
-                result = this.Session.Impl.ModAccFetchInBandEmissionMarginArray(signalName, timeout, ref inBandEmissionMargin);
+                result = this.Session.Impl.ModAccFetchInBandEmissionMarginArray(updatedSelectorString, timeout, ref inBandEmissionMargin);
             }
             finally
             {
@@ -1851,10 +1851,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Both waveforms share one type. Trace first, mask second, must match the Impl
                 // order.
-                result = this.Session.Impl.ModAccFetchInBandEmissionTrace(signalName, timeout, ref inBandEmission, ref inBandEmissionMask);
+                result = this.Session.Impl.ModAccFetchInBandEmissionTrace(updatedSelectorString, timeout, ref inBandEmission, ref inBandEmissionMask);
             }
             finally
             {
@@ -1885,10 +1885,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Three double arrays are passed in a row: origin offset, gain imbalance, then
                 // quadrature error. A swap would compile.
-                result = this.Session.Impl.ModAccFetchIQImpairmentsArray(signalName, timeout, ref meanIQOriginOffset, ref meanIQGainImbalance, ref meanIQQuadratureError);
+                result = this.Session.Impl.ModAccFetchIQImpairmentsArray(updatedSelectorString, timeout, ref meanIQOriginOffset, ref meanIQGainImbalance, ref meanIQQuadratureError);
             }
             finally
             {
@@ -1913,9 +1913,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may hand back a different waveform object.
-                result = this.Session.Impl.ModAccFetchMaximumEvmPerSlotTrace(signalName, timeout, ref maximumEvmPerSlot);
+                result = this.Session.Impl.ModAccFetchMaximumEvmPerSlotTrace(updatedSelectorString, timeout, ref maximumEvmPerSlot);
             }
             finally
             {
@@ -1940,9 +1940,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may hand back a different waveform object.
-                result = this.Session.Impl.ModAccFetchMaximumEvmPerSubcarrierTrace(signalName, timeout, ref maximumEvmPerSubcarrier);
+                result = this.Session.Impl.ModAccFetchMaximumEvmPerSubcarrierTrace(updatedSelectorString, timeout, ref maximumEvmPerSubcarrier);
             }
             finally
             {
@@ -1967,9 +1967,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may hand back a different waveform object.
-                result = this.Session.Impl.ModAccFetchMaximumEvmPerSymbolTrace(signalName, timeout, ref maximumEvmPerSymbol);
+                result = this.Session.Impl.ModAccFetchMaximumEvmPerSymbolTrace(updatedSelectorString, timeout, ref maximumEvmPerSymbol);
             }
             finally
             {
@@ -1994,9 +1994,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may hand back a different waveform object.
-                result = this.Session.Impl.ModAccFetchMaximumMagnitudeErrorPerSymbolTrace(signalName, timeout, ref maximumMagnitudeErrorPerSymbol);
+                result = this.Session.Impl.ModAccFetchMaximumMagnitudeErrorPerSymbolTrace(updatedSelectorString, timeout, ref maximumMagnitudeErrorPerSymbol);
             }
             finally
             {
@@ -2021,9 +2021,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may hand back a different waveform object.
-                result = this.Session.Impl.ModAccFetchMaximumPhaseErrorPerSymbolTrace(signalName, timeout, ref maximumPhaseErrorPerSymbol);
+                result = this.Session.Impl.ModAccFetchMaximumPhaseErrorPerSymbolTrace(updatedSelectorString, timeout, ref maximumPhaseErrorPerSymbol);
             }
             finally
             {
@@ -2048,9 +2048,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may replace the constellation array.
-                result = this.Session.Impl.ModAccFetchPdsch1024QamConstellation(signalName, timeout, ref qam1024Constellation);
+                result = this.Session.Impl.ModAccFetchPdsch1024QamConstellation(updatedSelectorString, timeout, ref qam1024Constellation);
             }
             finally
             {
@@ -2075,9 +2075,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may replace the caller's array.
-                result = this.Session.Impl.ModAccFetchPdsch1024QamEvmArray(signalName, timeout, ref meanRms1024QamEvm);
+                result = this.Session.Impl.ModAccFetchPdsch1024QamEvmArray(updatedSelectorString, timeout, ref meanRms1024QamEvm);
             }
             finally
             {
@@ -2102,9 +2102,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may replace the constellation array.
-                result = this.Session.Impl.ModAccFetchPdsch16QamConstellation(signalName, timeout, ref qam16Constellation);
+                result = this.Session.Impl.ModAccFetchPdsch16QamConstellation(updatedSelectorString, timeout, ref qam16Constellation);
             }
             finally
             {
@@ -2129,9 +2129,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may replace the constellation array.
-                result = this.Session.Impl.ModAccFetchPdsch256QamConstellation(signalName, timeout, ref qam256Constellation);
+                result = this.Session.Impl.ModAccFetchPdsch256QamConstellation(updatedSelectorString, timeout, ref qam256Constellation);
             }
             finally
             {
@@ -2156,9 +2156,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may replace the constellation array.
-                result = this.Session.Impl.ModAccFetchPdsch64QamConstellation(signalName, timeout, ref qam64Constellation);
+                result = this.Session.Impl.ModAccFetchPdsch64QamConstellation(updatedSelectorString, timeout, ref qam64Constellation);
             }
             finally
             {
@@ -2191,10 +2191,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Five double arrays are passed in a row, ordered overall, QPSK, 16, 64, then 256
                 // QAM. A swap compiles silently. 1024 QAM is not part of this call.
-                result = this.Session.Impl.ModAccFetchPdschEvmArray(signalName, timeout, ref meanRmsEvm, ref meanRmsQpskEvm, ref meanRms16QamEvm, ref meanRms64QamEvm, ref meanRms256QamEvm);
+                result = this.Session.Impl.ModAccFetchPdschEvmArray(updatedSelectorString, timeout, ref meanRmsEvm, ref meanRmsQpskEvm, ref meanRms16QamEvm, ref meanRms64QamEvm, ref meanRms256QamEvm);
             }
             finally
             {
@@ -2219,9 +2219,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may replace the constellation array.
-                result = this.Session.Impl.ModAccFetchPdschQpskConstellation(signalName, timeout, ref qpskConstellation);
+                result = this.Session.Impl.ModAccFetchPdschQpskConstellation(updatedSelectorString, timeout, ref qpskConstellation);
             }
             finally
             {
@@ -2248,9 +2248,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Two double arrays are passed: mean first, peak second.
-                result = this.Session.Impl.ModAccFetchPsschDataEvmArray(signalName, timeout, ref psschMeanRmsDataEvm, ref psschMaximumPeakDataEvm);
+                result = this.Session.Impl.ModAccFetchPsschDataEvmArray(updatedSelectorString, timeout, ref psschMeanRmsDataEvm, ref psschMaximumPeakDataEvm);
             }
             finally
             {
@@ -2277,9 +2277,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Two double arrays are passed: mean first, peak second.
-                result = this.Session.Impl.ModAccFetchPsschDmrsEvmArray(signalName, timeout, ref psschMeanRmsDmrsEvm, ref psschMaximumPeakDmrsEvm);
+                result = this.Session.Impl.ModAccFetchPsschDmrsEvmArray(updatedSelectorString, timeout, ref psschMeanRmsDmrsEvm, ref psschMaximumPeakDmrsEvm);
             }
             finally
             {
@@ -2306,9 +2306,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Two double arrays are passed: data power first, DM-RS power second.
-                result = this.Session.Impl.ModAccFetchPsschSymbolPowerArray(signalName, timeout, ref psschMeanDataPower, ref psschMeanDmrsPower);
+                result = this.Session.Impl.ModAccFetchPsschSymbolPowerArray(updatedSelectorString, timeout, ref psschMeanDataPower, ref psschMeanDmrsPower);
             }
             finally
             {
@@ -2335,9 +2335,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Two double arrays are passed: mean first, peak second.
-                result = this.Session.Impl.ModAccFetchPuschDataEvmArray(signalName, timeout, ref meanRmsDataEvm, ref maximumPeakDataEvm);
+                result = this.Session.Impl.ModAccFetchPuschDataEvmArray(updatedSelectorString, timeout, ref meanRmsDataEvm, ref maximumPeakDataEvm);
             }
             finally
             {
@@ -2362,9 +2362,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The bits come back as sbyte, and the callee may replace the array.
-                result = this.Session.Impl.ModAccFetchPuschDemodulatedBits(signalName, timeout, ref bits);
+                result = this.Session.Impl.ModAccFetchPuschDemodulatedBits(updatedSelectorString, timeout, ref bits);
             }
             finally
             {
@@ -2391,9 +2391,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Two double arrays are passed: mean first, peak second.
-                result = this.Session.Impl.ModAccFetchPuschDmrsEvmArray(signalName, timeout, ref meanRmsDmrsEvm, ref maximumPeakDmrsEvm);
+                result = this.Session.Impl.ModAccFetchPuschDmrsEvmArray(updatedSelectorString, timeout, ref meanRmsDmrsEvm, ref maximumPeakDmrsEvm);
             }
             finally
             {
@@ -2420,9 +2420,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Two double arrays are passed: data power first, DM-RS power second.
-                result = this.Session.Impl.ModAccFetchPuschSymbolPowerArray(signalName, timeout, ref puschMeanDataPower, ref puschMeanDmrsPower);
+                result = this.Session.Impl.ModAccFetchPuschSymbolPowerArray(updatedSelectorString, timeout, ref puschMeanDataPower, ref puschMeanDmrsPower);
             }
             finally
             {
@@ -2447,9 +2447,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may hand back a different waveform object.
-                result = this.Session.Impl.ModAccFetchRmsMagnitudeErrorPerSymbolTrace(signalName, timeout, ref rmsMagnitudeErrorPerSymbol);
+                result = this.Session.Impl.ModAccFetchRmsMagnitudeErrorPerSymbolTrace(updatedSelectorString, timeout, ref rmsMagnitudeErrorPerSymbol);
             }
             finally
             {
@@ -2474,9 +2474,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may hand back a different waveform object.
-                result = this.Session.Impl.ModAccFetchRmsPhaseErrorPerSymbolTrace(signalName, timeout, ref rmsPhaseErrorPerSymbol);
+                result = this.Session.Impl.ModAccFetchRmsPhaseErrorPerSymbolTrace(updatedSelectorString, timeout, ref rmsPhaseErrorPerSymbol);
             }
             finally
             {
@@ -2507,11 +2507,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // All four arguments are double arrays. The order here is the only thing tying
                 // each range pair to its parameter name, and a swap would not be caught by the
                 // compiler.
-                result = this.Session.Impl.ModAccFetchSpectralFlatnessArray(signalName, timeout, ref range1MaximumToRange1Minimum, ref range2MaximumToRange2Minimum, ref range1MaximumToRange2Minimum, ref range2MaximumToRange1Minimum);
+                result = this.Session.Impl.ModAccFetchSpectralFlatnessArray(updatedSelectorString, timeout, ref range1MaximumToRange1Minimum, ref range2MaximumToRange2Minimum, ref range1MaximumToRange2Minimum, ref range2MaximumToRange1Minimum);
             }
             finally
             {
@@ -2536,9 +2536,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The callee may replace the constellation array.
-                result = this.Session.Impl.ModAccFetchSrsConstellation(signalName, timeout, ref srsConstellation);
+                result = this.Session.Impl.ModAccFetchSrsConstellation(updatedSelectorString, timeout, ref srsConstellation);
             }
             finally
             {
@@ -2565,9 +2565,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Two double arrays are passed: EVM first, power second.
-                result = this.Session.Impl.ModAccFetchSrsEvmArray(signalName, timeout, ref meanRmsSrsEvm, ref meanSrsPower);
+                result = this.Session.Impl.ModAccFetchSrsEvmArray(updatedSelectorString, timeout, ref meanRmsSrsEvm, ref meanSrsPower);
             }
             finally
             {
@@ -2598,10 +2598,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Three double arrays are passed: emission, mask, then RB indices. The indices
                 // also arrive as double, so a swap would not be caught.
-                result = this.Session.Impl.ModAccFetchSubblockInBandEmissionTrace(signalName, timeout, ref subblockInBandEmission, ref subblockInBandEmissionMask, ref subblockInBandEmissionRBIndices);
+                result = this.Session.Impl.ModAccFetchSubblockInBandEmissionTrace(updatedSelectorString, timeout, ref subblockInBandEmission, ref subblockInBandEmissionMask, ref subblockInBandEmissionRBIndices);
             }
             finally
             {
@@ -2628,10 +2628,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Both arrays are ComplexSingle, and SSS comes before PSS here. Keep that order
                 // against the Impl signature.
-                result = this.Session.Impl.ModAccFetchSynchronizationSignalConstellation(signalName, timeout, ref sssConstellation, ref pssConstellation);
+                result = this.Session.Impl.ModAccFetchSynchronizationSignalConstellation(updatedSelectorString, timeout, ref sssConstellation, ref pssConstellation);
             }
             finally
             {
@@ -2658,9 +2658,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // PSS comes first here, the reverse of the constellation fetch above.
-                result = this.Session.Impl.ModAccFetchSynchronizationSignalEvmArray(signalName, timeout, ref meanRmsPssEvm, ref meanRmsSssEvm);
+                result = this.Session.Impl.ModAccFetchSynchronizationSignalEvmArray(updatedSelectorString, timeout, ref meanRmsPssEvm, ref meanRmsSssEvm);
             }
             finally
             {
@@ -2685,10 +2685,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Each trace point is a fraction of the subcarrier spacing. Multiply by the
                 // spacing to get Hz, for example 0.005 × 15 kHz = 75 Hz.
-                result = this.Session.Impl.ModAccFetchMaximumFrequencyErrorPerSlotTrace(signalName, timeout, ref maximumFrequencyErrorPerSlot);
+                result = this.Session.Impl.ModAccFetchMaximumFrequencyErrorPerSlotTrace(updatedSelectorString, timeout, ref maximumFrequencyErrorPerSlot);
             }
             finally
             {
@@ -2732,11 +2732,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Because these are out parameters, ModAccFetchCompositeEvm must assign all six
                 // before it returns normally. Each one therefore holds a value even when the
                 // returned status reports an error, so check the status before trusting them.
-                result = this.Session.Impl.ModAccFetchCompositeEvm(signalName, timeout, out meanRmsCompositeEvm, out maximumPeakCompositeEvm, out meanFrequencyError, out peakCompositeEvmSymbolIndex, out peakCompositeEvmSubcarrierIndex, out peakCompositeEvmSlotIndex);
+                result = this.Session.Impl.ModAccFetchCompositeEvm(updatedSelectorString, timeout, out meanRmsCompositeEvm, out maximumPeakCompositeEvm, out meanFrequencyError, out peakCompositeEvmSymbolIndex, out peakCompositeEvmSubcarrierIndex, out peakCompositeEvmSlotIndex);
             }
             finally
             {
@@ -2769,10 +2769,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // All four out values must be assigned by the callee on a normal return: magnitude
                 // mean, magnitude peak, phase mean, phase peak.
-                result = this.Session.Impl.ModAccFetchCompositeMagnitudeAndPhaseError(signalName, timeout, out meanRmsCompositeMagnitudeError, out maximumPeakCompositeMagnitudeError, out meanRmsCompositePhaseError, out maximumPeakCompositePhaseError);
+                result = this.Session.Impl.ModAccFetchCompositeMagnitudeAndPhaseError(updatedSelectorString, timeout, out meanRmsCompositeMagnitudeError, out maximumPeakCompositeMagnitudeError, out meanRmsCompositePhaseError, out maximumPeakCompositePhaseError);
             }
             finally
             {
@@ -2797,10 +2797,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The out value is assigned even when the status reports an error, so check the
                 // status first.
-                result = this.Session.Impl.ModAccFetchCsrsEvm(signalName, timeout, out meanRmsCsrsEvm);
+                result = this.Session.Impl.ModAccFetchCsrsEvm(updatedSelectorString, timeout, out meanRmsCsrsEvm);
             }
             finally
             {
@@ -2825,9 +2825,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The out cell identity is assigned even on an error status.
-                result = this.Session.Impl.ModAccFetchDownlinkDetectedCellID(signalName, timeout, out detectedCellID);
+                result = this.Session.Impl.ModAccFetchDownlinkDetectedCellID(updatedSelectorString, timeout, out detectedCellID);
             }
             finally
             {
@@ -2858,10 +2858,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Four out doubles are passed in the same order as the array version. A swap
                 // compiles silently.
-                result = this.Session.Impl.ModAccFetchDownlinkTransmitPower(signalName, timeout, out RSTransmitPower, out ofdmSymbolTransmitPower, out reserved1, out reserved2);
+                result = this.Session.Impl.ModAccFetchDownlinkTransmitPower(updatedSelectorString, timeout, out RSTransmitPower, out ofdmSymbolTransmitPower, out reserved1, out reserved2);
             }
             finally
             {
@@ -2886,9 +2886,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The out margin is in dB and is assigned even on an error status.
-                result = this.Session.Impl.ModAccFetchInBandEmissionMargin(signalName, timeout, out inBandEmissionMargin);
+                result = this.Session.Impl.ModAccFetchInBandEmissionMargin(updatedSelectorString, timeout, out inBandEmissionMargin);
             }
             finally
             {
@@ -2919,10 +2919,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Three out doubles are passed: origin offset, gain imbalance, then quadrature
                 // error.
-                result = this.Session.Impl.ModAccFetchIQImpairments(signalName, timeout, out meanIQOriginOffset, out meanIQGainImbalance, out meanIQQuadratureError);
+                result = this.Session.Impl.ModAccFetchIQImpairments(updatedSelectorString, timeout, out meanIQOriginOffset, out meanIQGainImbalance, out meanIQQuadratureError);
             }
             finally
             {
@@ -2951,9 +2951,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Two out doubles are passed: mean first, peak second.
-                result = this.Session.Impl.ModAccFetchNPuschDataEvm(signalName, timeout, out nPuschMeanRmsDataEvm, out nPuschMaximumPeakDataEvm);
+                result = this.Session.Impl.ModAccFetchNPuschDataEvm(updatedSelectorString, timeout, out nPuschMeanRmsDataEvm, out nPuschMaximumPeakDataEvm);
             }
             finally
             {
@@ -2982,9 +2982,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Two out doubles are passed: mean first, peak second.
-                result = this.Session.Impl.ModAccFetchNPuschDmrsEvm(signalName, timeout, out nPuschMeanRMSDmrsEvm, out nPuschMaximumPeakDmrsEvm);
+                result = this.Session.Impl.ModAccFetchNPuschDmrsEvm(updatedSelectorString, timeout, out nPuschMeanRMSDmrsEvm, out nPuschMaximumPeakDmrsEvm);
             }
             finally
             {
@@ -3011,9 +3011,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Two out doubles are passed: data power first, DM-RS power second.
-                result = this.Session.Impl.ModAccFetchNPuschSymbolPower(signalName, timeout, out nPuschMeanDataPower, out nPuschMeanDmrsPower);
+                result = this.Session.Impl.ModAccFetchNPuschSymbolPower(updatedSelectorString, timeout, out nPuschMeanDataPower, out nPuschMeanDmrsPower);
             }
             finally
             {
@@ -3038,9 +3038,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The out value is assigned even on an error status.
-                result = this.Session.Impl.ModAccFetchPdsch1024QamEvm(signalName, timeout, out meanRms1024QamEvm);
+                result = this.Session.Impl.ModAccFetchPdsch1024QamEvm(updatedSelectorString, timeout, out meanRms1024QamEvm);
             }
             finally
             {
@@ -3073,9 +3073,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Five out doubles are passed in the same order as FetchPdschEvmArray.
-                result = this.Session.Impl.ModAccFetchPdschEvm(signalName, timeout, out meanRmsEvm, out meanRmsQpskEvm, out meanRms16QamEvm, out meanRms64QamEvm, out meanRms256QamEvm);
+                result = this.Session.Impl.ModAccFetchPdschEvm(updatedSelectorString, timeout, out meanRmsEvm, out meanRmsQpskEvm, out meanRms16QamEvm, out meanRms64QamEvm, out meanRms256QamEvm);
             }
             finally
             {
@@ -3102,9 +3102,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Two out doubles are passed: mean first, peak second.
-                result = this.Session.Impl.ModAccFetchPsschDataEvm(signalName, timeout, out psschMeanRmsDataEvm, out psschMaximumPeakDataEvm);
+                result = this.Session.Impl.ModAccFetchPsschDataEvm(updatedSelectorString, timeout, out psschMeanRmsDataEvm, out psschMaximumPeakDataEvm);
             }
             finally
             {
@@ -3131,9 +3131,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Two out doubles are passed: mean first, peak second.
-                result = this.Session.Impl.ModAccFetchPsschDmrsEvm(signalName, timeout, out psschMeanRmsDmrsEvm, out psschMaximumPeakDmrsEvm);
+                result = this.Session.Impl.ModAccFetchPsschDmrsEvm(updatedSelectorString, timeout, out psschMeanRmsDmrsEvm, out psschMaximumPeakDmrsEvm);
             }
             finally
             {
@@ -3160,9 +3160,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Two out doubles are passed: data power first, DM-RS power second.
-                result = this.Session.Impl.ModAccFetchPsschSymbolPower(signalName, timeout, out psschMeanDataPower, out psschMeanDmrsPower);
+                result = this.Session.Impl.ModAccFetchPsschSymbolPower(updatedSelectorString, timeout, out psschMeanDataPower, out psschMeanDmrsPower);
             }
             finally
             {
@@ -3189,9 +3189,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Two out doubles are passed: mean first, peak second.
-                result = this.Session.Impl.ModAccFetchPuschDataEvm(signalName, timeout, out meanRmsDataEvm, out maximumPeakDataEvm);
+                result = this.Session.Impl.ModAccFetchPuschDataEvm(updatedSelectorString, timeout, out meanRmsDataEvm, out maximumPeakDataEvm);
             }
             finally
             {
@@ -3218,9 +3218,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Two out doubles are passed: mean first, peak second.
-                result = this.Session.Impl.ModAccFetchPuschDmrsEvm(signalName, timeout, out meanRmsDmrsEvm, out maximumPeakDmrsEvm);
+                result = this.Session.Impl.ModAccFetchPuschDmrsEvm(updatedSelectorString, timeout, out meanRmsDmrsEvm, out maximumPeakDmrsEvm);
             }
             finally
             {
@@ -3247,9 +3247,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Two out doubles are passed: data power first, DM-RS power second.
-                result = this.Session.Impl.ModAccFetchPuschSymbolPower(signalName, timeout, out puschMeanDataPower, out puschMeanDmrsPower);
+                result = this.Session.Impl.ModAccFetchPuschSymbolPower(updatedSelectorString, timeout, out puschMeanDataPower, out puschMeanDmrsPower);
             }
             finally
             {
@@ -3283,11 +3283,11 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // All four outputs are doubles, so an ordering mistake against the Impl signature
                 // compiles cleanly. Keep the order Range1/Range1, Range2/Range2, Range1/Range2,
                 // Range2/Range1.
-                result = this.Session.Impl.ModAccFetchSpectralFlatness(signalName, timeout, out range1MaximumToRange1Minimum, out range2MaximumToRange2Minimum, out range1MaximumToRange2Minimum, out range2MaximumToRange1Minimum);
+                result = this.Session.Impl.ModAccFetchSpectralFlatness(updatedSelectorString, timeout, out range1MaximumToRange1Minimum, out range2MaximumToRange2Minimum, out range1MaximumToRange2Minimum, out range2MaximumToRange1Minimum);
             }
             finally
             {
@@ -3316,9 +3316,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Two out doubles are passed: EVM first, power second.
-                result = this.Session.Impl.ModAccFetchSrsEvm(signalName, timeout, out meanRmsSrsEvm, out meanSrsPower);
+                result = this.Session.Impl.ModAccFetchSrsEvm(updatedSelectorString, timeout, out meanRmsSrsEvm, out meanSrsPower);
             }
             finally
             {
@@ -3345,9 +3345,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The out margin is in dB and is assigned even on an error status.
-                result = this.Session.Impl.ModAccFetchSubblockInBandEmissionMargin(signalName, timeout, out subblockInBandEmissionMargin);
+                result = this.Session.Impl.ModAccFetchSubblockInBandEmissionMargin(updatedSelectorString, timeout, out subblockInBandEmissionMargin);
             }
             finally
             {
@@ -3376,9 +3376,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Three out doubles are passed, in the same order as FetchIQImpairments.
-                result = this.Session.Impl.ModAccFetchSubblockIQImpairments(signalName, timeout, out subblockMeanIQOriginOffset, out subblockMeanIQGainImbalance, out subblockMeanIQQuadratureError);
+                result = this.Session.Impl.ModAccFetchSubblockIQImpairments(updatedSelectorString, timeout, out subblockMeanIQOriginOffset, out subblockMeanIQGainImbalance, out subblockMeanIQQuadratureError);
             }
             finally
             {
@@ -3405,9 +3405,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Two out doubles are passed: PSS first, SSS second.
-                result = this.Session.Impl.ModAccFetchSynchronizationSignalEvm(signalName, timeout, out meanRmsPssEvm, out meanRmsSssEvm);
+                result = this.Session.Impl.ModAccFetchSynchronizationSignalEvm(updatedSelectorString, timeout, out meanRmsPssEvm, out meanRmsSssEvm);
             }
             finally
             {
@@ -3436,9 +3436,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Both arrays are ComplexSingle: data first, DM-RS second. A swap would compile.
-                result = this.Session.Impl.ModAccFetchPuschConstellationTrace(signalName, timeout, ref dataConstellation, ref dmrsConstellation);
+                result = this.Session.Impl.ModAccFetchPuschConstellationTrace(updatedSelectorString, timeout, ref dataConstellation, ref dmrsConstellation);
             }
             finally
             {
@@ -3465,9 +3465,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Both arrays are ComplexSingle: data first, DM-RS second.
-                result = this.Session.Impl.ModAccFetchNPuschConstellationTrace(signalName, timeout, ref dataConstellation, ref dmrsConstellation);
+                result = this.Session.Impl.ModAccFetchNPuschConstellationTrace(updatedSelectorString, timeout, ref dataConstellation, ref dmrsConstellation);
             }
             finally
             {
@@ -3496,10 +3496,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // The three spectra share one type, ordered trace, lower mask, then upper mask.
                 // The callee may replace each of them.
-                result = this.Session.Impl.ModAccFetchSpectralFlatnessTrace(signalName, timeout, ref spectralFlatness, ref spectralFlatnessLowerMask, ref spectralFlatnessUpperMask);
+                result = this.Session.Impl.ModAccFetchSpectralFlatnessTrace(updatedSelectorString, timeout, ref spectralFlatness, ref spectralFlatnessLowerMask, ref spectralFlatnessUpperMask);
             }
             finally
             {
@@ -3526,9 +3526,9 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 this.Session.SessionFunctionLock.EnterReadLock();
-                string signalName = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
+                string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, this.Session.SignalConfigurationName);
                 // Both arrays are ComplexSingle: data first, DM-RS second.
-                result = this.Session.Impl.ModAccFetchPsschConstellationTrace(signalName, timeout, ref dataConstellation, ref dmrsConstellation);
+                result = this.Session.Impl.ModAccFetchPsschConstellationTrace(updatedSelectorString, timeout, ref dataConstellation, ref dmrsConstellation);
             }
             finally
             {
