@@ -25,7 +25,7 @@ namespace NationalInstruments.RFmx.LteMX
         {
             // If validation throws, no status is returned; the exception propagates after the lock
             // is released.
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 // The lock is taken first so the signal name read for validation matches the
@@ -34,13 +34,13 @@ namespace NationalInstruments.RFmx.LteMX
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The out value is whatever the property layer writes; this wrapper does not
                 // inspect the status before returning it.
-                __result__ = Session.Properties.GetBool(RFmxLteMXPropertyId.PvtMeasurementEnabled, selectorString_local, out value);
+                status = Session.Properties.GetBool(RFmxLteMXPropertyId.PvtMeasurementEnabled, selectorString_local, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -48,20 +48,20 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int SetMeasurementEnabled(string selectorString, bool value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 // Setters also take only the read lock; the lock guards the session handle, not
                 // the property values on the instrument.
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result__ = Session.Properties.SetBool(RFmxLteMXPropertyId.PvtMeasurementEnabled, selectorString_local, value);
+                status = Session.Properties.SetBool(RFmxLteMXPropertyId.PvtMeasurementEnabled, selectorString_local, value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -69,23 +69,23 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int GetMeasurementMethod(string selectorString, out RFmxLteMXPvtMeasurementMethod value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The property is read as a raw int and then cast, so an integer with no matching
                 // enum member still comes back as that enum type without error.
-                int __current__;
-                __result__ = Session.Properties.GetInt(RFmxLteMXPropertyId.PvtMeasurementMethod, selectorString_local, out __current__);
+                int valueRaw;
+                status = Session.Properties.GetInt(RFmxLteMXPropertyId.PvtMeasurementMethod, selectorString_local, out valueRaw);
                 // If GetInt throws, value is never assigned here and the exception propagates.
-                value = (RFmxLteMXPvtMeasurementMethod)__current__;
+                value = (RFmxLteMXPvtMeasurementMethod)valueRaw;
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -93,20 +93,20 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int SetMeasurementMethod(string selectorString, RFmxLteMXPvtMeasurementMethod value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The enum travels as its underlying int, so the numeric values of the enum
                 // members must match the instrument's codes.
-                __result__ = Session.Properties.SetInt(RFmxLteMXPropertyId.PvtMeasurementMethod, selectorString_local, (int)value);
+                status = Session.Properties.SetInt(RFmxLteMXPropertyId.PvtMeasurementMethod, selectorString_local, (int)value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -114,20 +114,20 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int GetAveragingEnabled(string selectorString, out RFmxLteMXPvtAveragingEnabled value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                int __current__;
-                __result__ = Session.Properties.GetInt(RFmxLteMXPropertyId.PvtAveragingEnabled, selectorString_local, out __current__);
-                value = (RFmxLteMXPvtAveragingEnabled)__current__;
+                int valueRaw;
+                status = Session.Properties.GetInt(RFmxLteMXPropertyId.PvtAveragingEnabled, selectorString_local, out valueRaw);
+                value = (RFmxLteMXPvtAveragingEnabled)valueRaw;
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -135,20 +135,20 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int SetAveragingEnabled(string selectorString, RFmxLteMXPvtAveragingEnabled value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // AveragingEnabled is an enum rather than a bool here, unlike MeasurementEnabled,
                 // so it is stored with SetInt.
-                __result__ = Session.Properties.SetInt(RFmxLteMXPropertyId.PvtAveragingEnabled, selectorString_local, (int)value);
+                status = Session.Properties.SetInt(RFmxLteMXPropertyId.PvtAveragingEnabled, selectorString_local, (int)value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -156,18 +156,18 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int GetAveragingCount(string selectorString, out int value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result__ = Session.Properties.GetInt(RFmxLteMXPropertyId.PvtAveragingCount, selectorString_local, out value);
+                status = Session.Properties.GetInt(RFmxLteMXPropertyId.PvtAveragingCount, selectorString_local, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -175,20 +175,20 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int SetAveragingCount(string selectorString, int value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The count is passed through unchecked; zero, negative or very large values are
                 // left to the instrument to accept or reject.
-                __result__ = Session.Properties.SetInt(RFmxLteMXPropertyId.PvtAveragingCount, selectorString_local, value);
+                status = Session.Properties.SetInt(RFmxLteMXPropertyId.PvtAveragingCount, selectorString_local, value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -196,20 +196,20 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int GetAveragingType(string selectorString, out RFmxLteMXPvtAveragingType value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                int __current__;
-                __result__ = Session.Properties.GetInt(RFmxLteMXPropertyId.PvtAveragingType, selectorString_local, out __current__);
-                value = (RFmxLteMXPvtAveragingType)__current__;
+                int valueRaw;
+                status = Session.Properties.GetInt(RFmxLteMXPropertyId.PvtAveragingType, selectorString_local, out valueRaw);
+                value = (RFmxLteMXPvtAveragingType)valueRaw;
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -217,18 +217,18 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int SetAveragingType(string selectorString, RFmxLteMXPvtAveragingType value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result__ = Session.Properties.SetInt(RFmxLteMXPropertyId.PvtAveragingType, selectorString_local, (int)value);
+                status = Session.Properties.SetInt(RFmxLteMXPropertyId.PvtAveragingType, selectorString_local, (int)value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -237,18 +237,18 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int GetOffPowerExclusionBefore(string selectorString, out double value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result__ = Session.Properties.GetDouble(RFmxLteMXPropertyId.PvtOffPowerExclusionBefore, selectorString_local, out value);
+                status = Session.Properties.GetDouble(RFmxLteMXPropertyId.PvtOffPowerExclusionBefore, selectorString_local, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -257,20 +257,20 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int SetOffPowerExclusionBefore(string selectorString, double value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The exclusion period is passed as a raw double; no unit conversion or range
                 // check happens here.
-                __result__ = Session.Properties.SetDouble(RFmxLteMXPropertyId.PvtOffPowerExclusionBefore, selectorString_local, value);
+                status = Session.Properties.SetDouble(RFmxLteMXPropertyId.PvtOffPowerExclusionBefore, selectorString_local, value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -279,18 +279,18 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int GetOffPowerExclusionAfter(string selectorString, out double value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result__ = Session.Properties.GetDouble(RFmxLteMXPropertyId.PvtOffPowerExclusionAfter, selectorString_local, out value);
+                status = Session.Properties.GetDouble(RFmxLteMXPropertyId.PvtOffPowerExclusionAfter, selectorString_local, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -299,18 +299,18 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int SetOffPowerExclusionAfter(string selectorString, double value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result__ = Session.Properties.SetDouble(RFmxLteMXPropertyId.PvtOffPowerExclusionAfter, selectorString_local, value);
+                status = Session.Properties.SetDouble(RFmxLteMXPropertyId.PvtOffPowerExclusionAfter, selectorString_local, value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -319,18 +319,18 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int GetAllTracesEnabled(string selectorString, out bool value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result__ = Session.Properties.GetBool(RFmxLteMXPropertyId.PvtAllTracesEnabled, selectorString_local, out value);
+                status = Session.Properties.GetBool(RFmxLteMXPropertyId.PvtAllTracesEnabled, selectorString_local, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -339,18 +339,18 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int SetAllTracesEnabled(string selectorString, bool value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result__ = Session.Properties.SetBool(RFmxLteMXPropertyId.PvtAllTracesEnabled, selectorString_local, value);
+                status = Session.Properties.SetBool(RFmxLteMXPropertyId.PvtAllTracesEnabled, selectorString_local, value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -358,18 +358,18 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int GetNumberOfAnalysisThreads(string selectorString, out int value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result__ = Session.Properties.GetInt(RFmxLteMXPropertyId.PvtNumberOfAnalysisThreads, selectorString_local, out value);
+                status = Session.Properties.GetInt(RFmxLteMXPropertyId.PvtNumberOfAnalysisThreads, selectorString_local, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -377,20 +377,20 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int SetNumberOfAnalysisThreads(string selectorString, int value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The thread count is not bounded here, so any int, including zero or a negative
                 // value, is sent on.
-                __result__ = Session.Properties.SetInt(RFmxLteMXPropertyId.PvtNumberOfAnalysisThreads, selectorString_local, value);
+                status = Session.Properties.SetInt(RFmxLteMXPropertyId.PvtNumberOfAnalysisThreads, selectorString_local, value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -403,20 +403,20 @@ namespace NationalInstruments.RFmx.LteMX
         {
             // This one call sets enabled, count and type together, in place of three separate
             // property writes.
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // Both enums are cast to int for the call, with the same value-mapping rule as the
                 // individual setters.
-                __result__ = Session.Impl.PvtConfigureAveraging(selectorString_local, (int)averagingEnabled, averagingCount, (int)averagingType);
+                status = Session.Impl.PvtConfigureAveraging(selectorString_local, (int)averagingEnabled, averagingCount, (int)averagingType);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -427,18 +427,18 @@ namespace NationalInstruments.RFmx.LteMX
         /// </returns>
         public int ConfigureMeasurementMethod(string selectorString, RFmxLteMXPvtMeasurementMethod measurementMethod)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result__ = Session.Impl.PvtConfigureMeasurementMethod(selectorString_local, (int)measurementMethod);
+                status = Session.Impl.PvtConfigureMeasurementMethod(selectorString_local, (int)measurementMethod);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -450,20 +450,20 @@ namespace NationalInstruments.RFmx.LteMX
         /// </returns>
         public int ConfigureOffPowerExclusionPeriods(string selectorString, double offPowerExclusionBefore, double offPowerExclusionAfter)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // Both periods are sent in one call, so before and after are applied together
                 // rather than one at a time.
-                __result__ = Session.Impl.PvtConfigureOffPowerExclusionPeriods(selectorString_local, offPowerExclusionBefore, offPowerExclusionAfter);
+                status = Session.Impl.PvtConfigureOffPowerExclusionPeriods(selectorString_local, offPowerExclusionBefore, offPowerExclusionAfter);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     }
 }

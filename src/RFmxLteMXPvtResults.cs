@@ -24,22 +24,22 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int GetMeasurementStatus(string selectorString, out RFmxLteMXPvtMeasurementStatus value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                int __current__;
+                int valueRaw;
                 // An unknown status code is cast without checking, so callers should be ready for
                 // values that match no named member.
-                __result__ = Session.Properties.GetInt(RFmxLteMXPropertyId.PvtResultsMeasurementStatus, selectorString_local, out __current__);
-                value = (RFmxLteMXPvtMeasurementStatus)__current__;
+                status = Session.Properties.GetInt(RFmxLteMXPropertyId.PvtResultsMeasurementStatus, selectorString_local, out valueRaw);
+                value = (RFmxLteMXPvtMeasurementStatus)valueRaw;
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -48,18 +48,18 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int GetMeanAbsoluteOffPowerBefore(string selectorString, out double value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result__ = Session.Properties.GetDouble(RFmxLteMXPropertyId.PvtResultsMeanAbsoluteOffPowerBefore, selectorString_local, out value);
+                status = Session.Properties.GetDouble(RFmxLteMXPropertyId.PvtResultsMeanAbsoluteOffPowerBefore, selectorString_local, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -68,18 +68,18 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int GetMeanAbsoluteOffPowerAfter(string selectorString, out double value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result__ = Session.Properties.GetDouble(RFmxLteMXPropertyId.PvtResultsMeanAbsoluteOffPowerAfter, selectorString_local, out value);
+                status = Session.Properties.GetDouble(RFmxLteMXPropertyId.PvtResultsMeanAbsoluteOffPowerAfter, selectorString_local, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -88,18 +88,18 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int GetMeanAbsoluteOnPower(string selectorString, out double value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result__ = Session.Properties.GetDouble(RFmxLteMXPropertyId.PvtResultsMeanAbsoluteOnPower, selectorString_local, out value);
+                status = Session.Properties.GetDouble(RFmxLteMXPropertyId.PvtResultsMeanAbsoluteOnPower, selectorString_local, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -108,18 +108,18 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int GetBurstWidth(string selectorString, out double value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result__ = Session.Properties.GetDouble(RFmxLteMXPropertyId.PvtResultsBurstWidth, selectorString_local, out value);
+                status = Session.Properties.GetDouble(RFmxLteMXPropertyId.PvtResultsBurstWidth, selectorString_local, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -129,20 +129,20 @@ namespace NationalInstruments.RFmx.LteMX
         {
             // The arrays are passed by ref, so the call may replace them with new arrays sized to
             // the results; callers must use the returned references.
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The five arrays are parallel, with one entry per measurement result at the same
                 // index in each.
-                __result__ = Session.Impl.PvtFetchMeasurementArray(selectorString_local, timeout, ref measurementStatus, ref meanAbsoluteOffPowerBefore, ref meanAbsoluteOffPowerAfter, ref meanAbsoluteOnPower, ref burstWidth);
+                status = Session.Impl.PvtFetchMeasurementArray(selectorString_local, timeout, ref measurementStatus, ref meanAbsoluteOffPowerBefore, ref meanAbsoluteOffPowerAfter, ref meanAbsoluteOnPower, ref burstWidth);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -153,20 +153,20 @@ namespace NationalInstruments.RFmx.LteMX
         /// </returns>
         public int FetchSignalPowerTrace(string selectorString, double timeout, ref AnalogWaveform<float> signalPower, ref AnalogWaveform<float> absoluteLimit)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // Both waveforms are passed by ref and may be replaced; the limit trace is
                 // returned together with the measured power.
-                __result__ = Session.Impl.PvtFetchSignalPowerTrace(selectorString_local, timeout, ref signalPower, ref absoluteLimit);
+                status = Session.Impl.PvtFetchSignalPowerTrace(selectorString_local, timeout, ref signalPower, ref absoluteLimit);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -174,20 +174,20 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int FetchMeasurement(string selectorString, double timeout, out RFmxLteMXPvtMeasurementStatus measurementStatus, out double meanAbsoluteOffPowerBefore, out double meanAbsoluteOffPowerAfter, out double meanAbsoluteOnPower, out double burstWidth)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // Every out parameter is assigned only by this call; if it throws, the exception
                 // propagates after the lock is released.
-                __result__ = Session.Impl.PvtFetchMeasurement(selectorString_local, timeout, out measurementStatus, out meanAbsoluteOffPowerBefore, out meanAbsoluteOffPowerAfter, out meanAbsoluteOnPower, out burstWidth);
+                status = Session.Impl.PvtFetchMeasurement(selectorString_local, timeout, out measurementStatus, out meanAbsoluteOffPowerBefore, out meanAbsoluteOffPowerAfter, out meanAbsoluteOnPower, out burstWidth);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     }
 }

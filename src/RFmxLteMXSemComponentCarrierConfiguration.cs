@@ -23,20 +23,20 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int GetIntegrationBandwidth(string selectorString, out double value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // Only a getter is shown for integration bandwidth, so this file offers no way to
                 // set it.
-                __result__ = Session.Properties.GetDouble(RFmxLteMXPropertyId.SemComponentCarrierIntegrationBandwidth, selectorString_local, out value);
+                status = Session.Properties.GetDouble(RFmxLteMXPropertyId.SemComponentCarrierIntegrationBandwidth, selectorString_local, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -44,18 +44,18 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int GetMaximumOutputPower(string selectorString, out double value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result__ = Session.Properties.GetDouble(RFmxLteMXPropertyId.SemComponentCarrierMaximumOutputPower, selectorString_local, out value);
+                status = Session.Properties.GetDouble(RFmxLteMXPropertyId.SemComponentCarrierMaximumOutputPower, selectorString_local, out value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -63,18 +63,18 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int SetMaximumOutputPower(string selectorString, double value)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                __result__ = Session.Properties.SetDouble(RFmxLteMXPropertyId.SemComponentCarrierMaximumOutputPower, selectorString_local, value);
+                status = Session.Properties.SetDouble(RFmxLteMXPropertyId.SemComponentCarrierMaximumOutputPower, selectorString_local, value);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -82,7 +82,7 @@ namespace NationalInstruments.RFmx.LteMX
         /// </summary>
         public int ConfigureMaximumOutputPowerArray(string selectorString, double[] componentCarrierMaximumOutputPower)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 // The lock is taken before the array length is read, keeping the validate-and-call
@@ -94,13 +94,13 @@ namespace NationalInstruments.RFmx.LteMX
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // The array length is passed separately and always equals the length of the array
                 // passed.
-                __result__ = Session.Impl.SemConfigureMaximumOutputPowerArray(selectorString_local, componentCarrierMaximumOutputPower, componentCarrierMaximumOutputPower_array_size);
+                status = Session.Impl.SemConfigureMaximumOutputPowerArray(selectorString_local, componentCarrierMaximumOutputPower, componentCarrierMaximumOutputPower_array_size);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     
         /// <summary>
@@ -111,20 +111,20 @@ namespace NationalInstruments.RFmx.LteMX
         /// </returns>
         public int ConfigureMaximumOutputPower(string selectorString, double componentCarrierMaximumOutputPower)
         {
-            int __result__ = 0;
+            int status = 0;
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // This sets a single carrier's value through a call rather than a property write;
                 // the array form sets several carriers at once.
-                __result__ = Session.Impl.SemConfigureMaximumOutputPower(selectorString_local, componentCarrierMaximumOutputPower);
+                status = Session.Impl.SemConfigureMaximumOutputPower(selectorString_local, componentCarrierMaximumOutputPower);
             }
             finally
             {
                 Session.SessionFunctionLock.ExitReadLock();
             }
-            return __result__;
+            return status;
         }
     }
 }

@@ -82,13 +82,13 @@ namespace NationalInstruments.RFmx.LteMX
                 var actualSelectorString = Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
                 // GetInt returns the enum as a plain int. The int is read into a local first
                 // because an enum cannot be passed as an out int.
-                int tmp0000;
-                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemUplinkMaskType, actualSelectorString, out tmp0000);
+                int valueRaw;
+                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemUplinkMaskType, actualSelectorString, out valueRaw);
                 // The cast has no range check. If the property layer returns an int that no named
                 // member of RFmxLteMXSemUplinkMaskType matches, that number is passed through as
                 // it is. The cast also runs when error is not zero, so value then holds whatever
-                // GetInt left in tmp0000.
-                value = (RFmxLteMXSemUplinkMaskType)tmp0000;
+                // GetInt left in valueRaw.
+                value = (RFmxLteMXSemUplinkMaskType)valueRaw;
                 return error;
             }
             finally
@@ -123,11 +123,11 @@ namespace NationalInstruments.RFmx.LteMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 var actualSelectorString = Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                int tmp0000;
-                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemDownlinkMaskType, actualSelectorString, out tmp0000);
+                int valueRaw;
+                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemDownlinkMaskType, actualSelectorString, out valueRaw);
                 // This is the same unchecked cast as the uplink getter. Out-of-range ints pass
                 // through, and the cast runs even when error is not zero.
-                value = (RFmxLteMXSemDownlinkMaskType)tmp0000;
+                value = (RFmxLteMXSemDownlinkMaskType)valueRaw;
                 return error;
             }
             finally
@@ -160,10 +160,10 @@ namespace NationalInstruments.RFmx.LteMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 var actualSelectorString = Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                int tmp0000;
-                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemSidelinkMaskType, actualSelectorString, out tmp0000);
+                int valueRaw;
+                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemSidelinkMaskType, actualSelectorString, out valueRaw);
                 // This is the same unchecked cast and error behaviour as the other enum getters.
-                value = (RFmxLteMXSemSidelinkMaskType)tmp0000;
+                value = (RFmxLteMXSemSidelinkMaskType)valueRaw;
                 return error;
             }
             finally
@@ -411,10 +411,10 @@ namespace NationalInstruments.RFmx.LteMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 var actualSelectorString = Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                int tmp0000;
-                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemOffsetSideband, actualSelectorString, out tmp0000);
+                int valueRaw;
+                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemOffsetSideband, actualSelectorString, out valueRaw);
                 // This is the same unchecked cast and error behaviour as the other enum getters.
-                value = (RFmxLteMXSemOffsetSideband)tmp0000;
+                value = (RFmxLteMXSemOffsetSideband)valueRaw;
                 return error;
             }
             finally
@@ -479,10 +479,10 @@ namespace NationalInstruments.RFmx.LteMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 var actualSelectorString = Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                int tmp0000;
-                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemOffsetRbwFilterType, actualSelectorString, out tmp0000);
+                int valueRaw;
+                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemOffsetRbwFilterType, actualSelectorString, out valueRaw);
                 // This is the same unchecked cast and error behaviour as the other enum getters.
-                value = (RFmxLteMXSemOffsetRbwFilterType)tmp0000;
+                value = (RFmxLteMXSemOffsetRbwFilterType)valueRaw;
                 return error;
             }
             finally
@@ -549,10 +549,10 @@ namespace NationalInstruments.RFmx.LteMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 var actualSelectorString = Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                int tmp0000;
-                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemOffsetLimitFailMask, actualSelectorString, out tmp0000);
+                int valueRaw;
+                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemOffsetLimitFailMask, actualSelectorString, out valueRaw);
                 // This is the same unchecked cast and error behaviour as the other enum getters.
-                value = (RFmxLteMXSemOffsetLimitFailMask)tmp0000;
+                value = (RFmxLteMXSemOffsetLimitFailMask)valueRaw;
                 return error;
             }
             finally
@@ -713,10 +713,10 @@ namespace NationalInstruments.RFmx.LteMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 var actualSelectorString = Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                int tmp0000;
-                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemSweepTimeAuto, actualSelectorString, out tmp0000);
+                int valueRaw;
+                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemSweepTimeAuto, actualSelectorString, out valueRaw);
                 // This is the same unchecked cast and error behaviour as the other enum getters.
-                value = (RFmxLteMXSemSweepTimeAuto)tmp0000;
+                value = (RFmxLteMXSemSweepTimeAuto)valueRaw;
                 return error;
             }
             finally
@@ -783,10 +783,10 @@ namespace NationalInstruments.RFmx.LteMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 var actualSelectorString = Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                int tmp0000;
-                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemAveragingEnabled, actualSelectorString, out tmp0000);
+                int valueRaw;
+                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemAveragingEnabled, actualSelectorString, out valueRaw);
                 // This is the same unchecked cast and error behaviour as the other enum getters.
-                value = (RFmxLteMXSemAveragingEnabled)tmp0000;
+                value = (RFmxLteMXSemAveragingEnabled)valueRaw;
                 return error;
             }
             finally
@@ -851,10 +851,10 @@ namespace NationalInstruments.RFmx.LteMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 var actualSelectorString = Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                int tmp0000;
-                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemAveragingType, actualSelectorString, out tmp0000);
+                int valueRaw;
+                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemAveragingType, actualSelectorString, out valueRaw);
                 // This is the same unchecked cast and error behaviour as the other enum getters.
-                value = (RFmxLteMXSemAveragingType)tmp0000;
+                value = (RFmxLteMXSemAveragingType)valueRaw;
                 return error;
             }
             finally
@@ -887,10 +887,10 @@ namespace NationalInstruments.RFmx.LteMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 var actualSelectorString = Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                int tmp0000;
-                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemAmplitudeCorrectionType, actualSelectorString, out tmp0000);
+                int valueRaw;
+                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemAmplitudeCorrectionType, actualSelectorString, out valueRaw);
                 // This is the same unchecked cast and error behaviour as the other enum getters.
-                value = (RFmxLteMXSemAmplitudeCorrectionType)tmp0000;
+                value = (RFmxLteMXSemAmplitudeCorrectionType)valueRaw;
                 return error;
             }
             finally
@@ -990,12 +990,12 @@ namespace NationalInstruments.RFmx.LteMX
             {
                 Session.SessionFunctionLock.EnterReadLock();
                 var actualSelectorString = Internal.RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                int tmp0000;
-                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemUplinkMaskType, actualSelectorString, out tmp0000);
+                int valueRaw;
+                var error = this.Session.Properties.GetInt(RFmxLteMXPropertyId.SemUplinkMaskType, actualSelectorString, out valueRaw);
                 // The int from the uplink mask property is cast to RFmxLteMXSemStandardMaskType
                 // with no range check. A value with no member in this enum passes through as a
                 // number.
-                value = (RFmxLteMXSemStandardMaskType)tmp0000;
+                value = (RFmxLteMXSemStandardMaskType)valueRaw;
                 return error;
             }
             finally
