@@ -3723,11 +3723,10 @@ namespace NationalInstruments.RFmx.LteMX
             try
             {
                 Session.SessionFunctionLock.EnterReadLock();
-                // The element count is always passed as 0, because this method takes no array
-                // argument.
-                int arraySize = 0;
+                // The reserved argument is always passed as 0.
+                int reserved = 0;
                 string updatedSelectorString = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, Session.SignalConfigurationName);
-                error = Session.Impl.ConfigureDownlinkAutoChannelDetection(updatedSelectorString, (int)autoPdschChannelDetectionEnabled, (int)autoControlChannelPowerDetectionEnabled, (int)autoPcfichCfiDetectionEnabled, arraySize);
+                error = Session.Impl.ConfigureDownlinkAutoChannelDetection(updatedSelectorString, (int)autoPdschChannelDetectionEnabled, (int)autoControlChannelPowerDetectionEnabled, (int)autoPcfichCfiDetectionEnabled, reserved);
             }
             finally
             {

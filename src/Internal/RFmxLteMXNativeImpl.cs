@@ -1378,25 +1378,25 @@ namespace NationalInstruments.RFmx.LteMX.Internal
             double[] tempAbsolutePower = null;
             double[] tempRelativePower = null;
             int dataArraysSize = 0;
-            int numberOfOffsets = 0;
-            // Size query with null buffers. The driver reports the offset count in
-            // numberOfOffsets.
-            error = TestForError( RFmxLteMXNativeMethods.AcpFetchMeasurementArray( InstrHandle, selectorString, timeout, ref tempAbsolutePower, ref tempRelativePower, dataArraysSize, out numberOfOffsets ) );
+            int numberOfComponentCarriers = 0;
+            // Size query with null buffers. The driver reports the component carrier count
+            // in numberOfComponentCarriers.
+            error = TestForError( RFmxLteMXNativeMethods.AcpFetchMeasurementArray( InstrHandle, selectorString, timeout, ref tempAbsolutePower, ref tempRelativePower, dataArraysSize, out numberOfComponentCarriers ) );
             if( error >= 0 )
             {
                 // Caller arrays are reused only when their length already equals the count.
                 // Otherwise they are replaced, so the caller's references may change.
-                if( absolutePower == null || absolutePower.Length != numberOfOffsets )
+                if( absolutePower == null || absolutePower.Length != numberOfComponentCarriers )
                 {
-                    absolutePower = new double[numberOfOffsets];
+                    absolutePower = new double[numberOfComponentCarriers];
                 }
-                if( relativePower == null || relativePower.Length != numberOfOffsets )
+                if( relativePower == null || relativePower.Length != numberOfComponentCarriers )
                 {
-                    relativePower = new double[numberOfOffsets];
+                    relativePower = new double[numberOfComponentCarriers];
                 }
-                // Both arrays are filled in one call. They share numberOfOffsets as their
+                // Both arrays are filled in one call. They share numberOfComponentCarriers as their
                 // capacity.
-                error = TestForError( RFmxLteMXNativeMethods.AcpFetchMeasurementArray( InstrHandle, selectorString, timeout, ref absolutePower, ref relativePower, numberOfOffsets, out dataArraysSize ) );
+                error = TestForError( RFmxLteMXNativeMethods.AcpFetchMeasurementArray( InstrHandle, selectorString, timeout, ref absolutePower, ref relativePower, numberOfComponentCarriers, out dataArraysSize ) );
             }
             return error;
         }
@@ -1491,19 +1491,19 @@ namespace NationalInstruments.RFmx.LteMX.Internal
             double[] tempAbsolutePower = null;
             double[] tempRelativePower = null;
             int dataArraysSize = 0;
-            int numberOfOffsets = 0;
-            error = TestForError( RFmxLteMXNativeMethods.ChpFetchMeasurementArray( InstrHandle, selectorString, timeout, ref tempAbsolutePower, ref tempRelativePower, dataArraysSize, out numberOfOffsets ) );
+            int numberOfComponentCarriers = 0;
+            error = TestForError( RFmxLteMXNativeMethods.ChpFetchMeasurementArray( InstrHandle, selectorString, timeout, ref tempAbsolutePower, ref tempRelativePower, dataArraysSize, out numberOfComponentCarriers ) );
             if( error >= 0 )
             {
-                if( absolutePower == null || absolutePower.Length != numberOfOffsets )
+                if( absolutePower == null || absolutePower.Length != numberOfComponentCarriers )
                 {
-                    absolutePower = new double[numberOfOffsets];
+                    absolutePower = new double[numberOfComponentCarriers];
                 }
-                if( relativePower == null || relativePower.Length != numberOfOffsets )
+                if( relativePower == null || relativePower.Length != numberOfComponentCarriers )
                 {
-                    relativePower = new double[numberOfOffsets];
+                    relativePower = new double[numberOfComponentCarriers];
                 }
-                error = TestForError( RFmxLteMXNativeMethods.ChpFetchMeasurementArray( InstrHandle, selectorString, timeout, ref absolutePower, ref relativePower, numberOfOffsets, out dataArraysSize ) );
+                error = TestForError( RFmxLteMXNativeMethods.ChpFetchMeasurementArray( InstrHandle, selectorString, timeout, ref absolutePower, ref relativePower, numberOfComponentCarriers, out dataArraysSize ) );
             }
             return error;
         }
