@@ -545,7 +545,7 @@ namespace NationalInstruments.RFmx.LteMX
         QPSK = 0
     }
 
-    // Enums of the ACP, CHP and OBW configuration methods (not named in the first commit).
+    // Enums of the ACP, CHP and OBW configuration methods.
 
     /// <summary>Specifies whether ACP averaging is enabled.</summary>
     public enum RFmxLteMXAcpAveragingEnabled

@@ -45,7 +45,7 @@ namespace NationalInstruments.RFmx.InstrMX
             // The handle is fetched before the try block, so a failed lookup throws without ever
             // touching the lock.
             RFmxLteMX signalHandle = GetLteSignalConfiguration(instrSession);
-            int __returnValue__ = 0;
+            int returnValue = 0;
             try
             {
                 // A read lock is enough because this call only issues a request through the shared
@@ -54,7 +54,7 @@ namespace NationalInstruments.RFmx.InstrMX
                 // The selector is validated and qualified with this signal's name inside the lock,
                 // so the name cannot change between the check and the call.
                 string selectorString_local = RFmxLteMXParameterCheck.ValidateAndUpdateSelectorString(selectorString, signalHandle.SignalConfigurationName);
-                __returnValue__ = signalHandle.Impl.ClearNoiseCalibrationDatabase(selectorString_local);
+                returnValue = signalHandle.Impl.ClearNoiseCalibrationDatabase(selectorString_local);
             }
             finally
             {
@@ -64,7 +64,7 @@ namespace NationalInstruments.RFmx.InstrMX
             }
             // This is the status code from the call; zero is returned only if the call itself
             // returns zero.
-            return __returnValue__;
+            return returnValue;
         }
     }
 }
