@@ -59,9 +59,9 @@ namespace NationalInstruments.RFmx.LteMX.Internal
                     out personality
                 ));
                 // The signal is created when no signal of that name exists, or when one exists
-                // with a personality other than 4. CheckIfCurrentSignalExists tests the same value
-                // 4, so the two places must change together.
-                if (!signalExists || personality != 4)
+                // with a personality other than Lte. CheckIfCurrentSignalExists tests the same
+                // value, so the two places must change together.
+                if (!signalExists || personality != (int)RFmxInstrMXSignalConfigurationType.Lte)
                 {
                     TestForError(() =>
                         RFmxLteMXGrpcMethods.CreateSignalConfiguration(_grpcSessionInfo,
@@ -79,13 +79,13 @@ namespace NationalInstruments.RFmx.LteMX.Internal
                 ));
                 // The default signal is checked under DefaultSignalNameUserVisible. That is the
                 // name the service knows it by, while Session keeps DefaultSignalName.
-                if (!signalExists || personality != 4)
+                if (!signalExists || personality != (int)RFmxInstrMXSignalConfigurationType.Lte)
                 {
-	                  // Evaluates to 3, since Math.Log(4, 2) is 2 and 1 is added. The name passed
-	                  // is the user-visible default, not DefaultSignalName.
+	                  // Evaluates to 3, since the base-2 logarithm of Lte (4) is 2 and 1 is added. The
+	                  // name passed is the user-visible default, not DefaultSignalName.
 	                  TestForError(() => instrSession.Impl.CreateDefaultSignalConfiguration(
 	                      RFmxLteMX.DefaultSignalNameUserVisible,
-	                      (int)Math.Log(4, 2) + 1
+	                      (int)Math.Log((double)RFmxInstrMXSignalConfigurationType.Lte, 2) + 1
                     ));
 				}
             }
@@ -258,7 +258,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
                 else
                 {
                     // Any other failure, including one mapped to InternalSoftwareErrorCode,
-                    // queries the service. If the signal no longer exists with personality 4, its
+                    // queries the service. If the signal no longer exists with the Lte personality, its
                     // local configuration is removed before rethrowing.
                     if (!CheckIfCurrentSignalExists())
                     {
@@ -317,9 +317,9 @@ namespace NationalInstruments.RFmx.LteMX.Internal
                     RFmxLteMX.DefaultSignalNameUserVisible,
                     out isDriverSignalExists,
                     out driverSignalPersonality);
-                // A signal counts as current only if it exists and has personality 4, matching the
-                // constructor's rule.
-                signalExists = isDriverSignalExists && (driverSignalPersonality == 4);
+                // A signal counts as current only if it exists and has the Lte personality, matching
+                // the constructor's rule.
+                signalExists = isDriverSignalExists && (driverSignalPersonality == (int)RFmxInstrMXSignalConfigurationType.Lte);
             }
             else
             {
@@ -327,7 +327,7 @@ namespace NationalInstruments.RFmx.LteMX.Internal
                     Session.SignalConfigurationName,
                     out isDriverSignalExists,
                     out driverSignalPersonality);
-	            signalExists = isDriverSignalExists && (driverSignalPersonality == 4);
+	            signalExists = isDriverSignalExists && (driverSignalPersonality == (int)RFmxInstrMXSignalConfigurationType.Lte);
             }
             return signalExists;
 	    }

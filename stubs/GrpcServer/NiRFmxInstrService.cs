@@ -15,8 +15,6 @@ namespace GrpcServer
     /// </summary>
     public class NiRFmxInstrService : NiRFmxInstr.NiRFmxInstrBase
     {
-        const int InvalidSessionErrorCode = -200010;
-
         static readonly ConcurrentDictionary<string, RFmxInstrMXHandle> Sessions = new ConcurrentDictionary<string, RFmxInstrMXHandle>();
 
         /// <summary>
@@ -24,7 +22,7 @@ namespace GrpcServer
         /// </summary>
         internal static RFmxInstrMXHandle Handle(Session instrument)
         {
-            return Sessions.TryGetValue(instrument?.Name ?? "", out var handle) ? handle : throw Error(null, InvalidSessionErrorCode);
+            return Sessions.TryGetValue(instrument?.Name ?? "", out var handle) ? handle : throw Error(null, RFmxInstrMXImpl.InvalidSessionErrorCode);
         }
 
         /// <summary>
@@ -65,7 +63,7 @@ namespace GrpcServer
         {
             if (!Sessions.TryRemove(request.Instrument?.Name ?? "", out var handle))
             {
-                throw Error(null, InvalidSessionErrorCode);
+                throw Error(null, RFmxInstrMXImpl.InvalidSessionErrorCode);
             }
             handle.Dispose();
             return Task.FromResult(new CloseResponse());

@@ -159,7 +159,7 @@ namespace NationalInstruments.RFmx.LteMX.Tests
             RFmxLteMX lte = instr.GetLteSignalConfiguration();
             new RFmxInstrMXHandle(instr.DangerousGetSafeHandle().DangerousGetHandle(), true).Dispose();
             Assert.Same(instr, RFmxInstrMX.GetFromResourceMap(name));
-            Rig.Fails(-200010, "The session handle is not valid or the session has been closed.", () => lte.ConfigureFrequency("", 1e9));
+            Rig.Fails(RFmxInstrMXImpl.InvalidSessionErrorCode, "The session handle is not valid or the session has been closed.", () => lte.ConfigureFrequency("", 1e9));
             Assert.Null(RFmxInstrMX.GetFromResourceMap(name));
             // The driver session is gone already; the object must not close it a second time.
             instr.DangerousGetSafeHandle().SetHandleAsInvalid();

@@ -20,7 +20,7 @@ namespace NationalInstruments.RFmx.LteMX.Tests
             {
                 instr.Impl.CheckIfSignalExists(name, out bool exists, out int personality);
                 Assert.True(exists);
-                Assert.Equal(4, personality);
+                Assert.Equal((int)RFmxInstrMXSignalConfigurationType.Lte, personality);
             }
 
             Assert.Equal(0, a.ComponentCarrier.SetBandwidth("", 10e6));
