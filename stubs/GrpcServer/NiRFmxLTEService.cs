@@ -16,7 +16,7 @@ namespace GrpcServer
     /// </summary>
     public class NiRFmxLTEService : NiRFmxLTE.NiRFmxLTEBase
     {
-        static T[] Arr<T>(RepeatedField<T> values) => values.Count == 0 ? null : values.ToArray();
+        static T[] ToArrayOrNull<T>(RepeatedField<T> values) => values.Count == 0 ? null : values.ToArray();
 
         static ComplexSingle[] ToComplex(RepeatedField<NIComplexNumberF32> values) => values.Select(v => new ComplexSingle(v.Real, v.Imaginary)).ToArray();
 
@@ -237,7 +237,7 @@ namespace GrpcServer
         public override Task<AnalyzeSpectrumResponse> AnalyzeSpectrum(AnalyzeSpectrumRequest request, ServerCallContext context)
         {
             var handle = Handle(request.Instrument);
-            int status = Check(handle, RFmxLteMXNativeMethods.AnalyzeSpectrum(handle, request.SelectorString, request.ResultName, request.X0, request.Dx, Arr(request.SpectrumData), request.SpectrumData.Count, request.Reset, out bool averagingDone));
+            int status = Check(handle, RFmxLteMXNativeMethods.AnalyzeSpectrum(handle, request.SelectorString, request.ResultName, request.X0, request.Dx, ToArrayOrNull(request.SpectrumData), request.SpectrumData.Count, request.Reset, out bool averagingDone));
             return Task.FromResult(new AnalyzeSpectrumResponse { Status = status, AveragingDone = averagingDone });
         }
 
@@ -245,7 +245,7 @@ namespace GrpcServer
         public override Task<AnalyzeSpectrum1WaveformResponse> AnalyzeSpectrum1Waveform(AnalyzeSpectrum1WaveformRequest request, ServerCallContext context)
         {
             var handle = Handle(request.Instrument);
-            int status = Check(handle, RFmxLteMXNativeMethods.AnalyzeSpectrum1Waveform(handle, request.SelectorString, request.ResultName, request.X0, request.Dx, Arr(request.SpectrumData), request.SpectrumData.Count, request.Reset, request.Reserved));
+            int status = Check(handle, RFmxLteMXNativeMethods.AnalyzeSpectrum1Waveform(handle, request.SelectorString, request.ResultName, request.X0, request.Dx, ToArrayOrNull(request.SpectrumData), request.SpectrumData.Count, request.Reset, request.Reserved));
             return Task.FromResult(new AnalyzeSpectrum1WaveformResponse { Status = status });
         }
 
@@ -316,7 +316,7 @@ namespace GrpcServer
         public override Task<CfgComponentCarrierArrayResponse> CfgComponentCarrierArray(CfgComponentCarrierArrayRequest request, ServerCallContext context)
         {
             var handle = Handle(request.Instrument);
-            int status = Check(handle, RFmxLteMXNativeMethods.ConfigureArray(handle, request.SelectorString, Arr(request.ComponentCarrierBandwidth), Arr(request.ComponentCarrierFrequency), Arr(request.CellId), request.ComponentCarrierBandwidth.Count));
+            int status = Check(handle, RFmxLteMXNativeMethods.ConfigureArray(handle, request.SelectorString, ToArrayOrNull(request.ComponentCarrierBandwidth), ToArrayOrNull(request.ComponentCarrierFrequency), ToArrayOrNull(request.CellId), request.ComponentCarrierBandwidth.Count));
             return Task.FromResult(new CfgComponentCarrierArrayResponse { Status = status });
         }
 
@@ -380,7 +380,7 @@ namespace GrpcServer
         public override Task<CfgDownlinkTestModelArrayResponse> CfgDownlinkTestModelArray(CfgDownlinkTestModelArrayRequest request, ServerCallContext context)
         {
             var handle = Handle(request.Instrument);
-            int status = Check(handle, RFmxLteMXNativeMethods.ConfigureDownlinkTestModelArray(handle, request.SelectorString, Arr(request.DownlinkTestModel), request.DownlinkTestModel.Count));
+            int status = Check(handle, RFmxLteMXNativeMethods.ConfigureDownlinkTestModelArray(handle, request.SelectorString, ToArrayOrNull(request.DownlinkTestModel), request.DownlinkTestModel.Count));
             return Task.FromResult(new CfgDownlinkTestModelArrayResponse { Status = status });
         }
 
@@ -1846,7 +1846,7 @@ namespace GrpcServer
         public override Task<SEMCfgComponentCarrierMaximumOutputPowerArrayResponse> SEMCfgComponentCarrierMaximumOutputPowerArray(SEMCfgComponentCarrierMaximumOutputPowerArrayRequest request, ServerCallContext context)
         {
             var handle = Handle(request.Instrument);
-            int status = Check(handle, RFmxLteMXNativeMethods.SemConfigureMaximumOutputPowerArray(handle, request.SelectorString, Arr(request.ComponentCarrierMaximumOutputPower), request.ComponentCarrierMaximumOutputPower.Count));
+            int status = Check(handle, RFmxLteMXNativeMethods.SemConfigureMaximumOutputPowerArray(handle, request.SelectorString, ToArrayOrNull(request.ComponentCarrierMaximumOutputPower), request.ComponentCarrierMaximumOutputPower.Count));
             return Task.FromResult(new SEMCfgComponentCarrierMaximumOutputPowerArrayResponse { Status = status });
         }
 
@@ -1878,7 +1878,7 @@ namespace GrpcServer
         public override Task<SEMCfgOffsetAbsoluteLimitArrayResponse> SEMCfgOffsetAbsoluteLimitArray(SEMCfgOffsetAbsoluteLimitArrayRequest request, ServerCallContext context)
         {
             var handle = Handle(request.Instrument);
-            int status = Check(handle, RFmxLteMXNativeMethods.SemConfigureOffsetAbsoluteLimitArray(handle, request.SelectorString, Arr(request.OffsetAbsoluteLimitStart), Arr(request.OffsetAbsoluteLimitStop), request.OffsetAbsoluteLimitStart.Count));
+            int status = Check(handle, RFmxLteMXNativeMethods.SemConfigureOffsetAbsoluteLimitArray(handle, request.SelectorString, ToArrayOrNull(request.OffsetAbsoluteLimitStart), ToArrayOrNull(request.OffsetAbsoluteLimitStop), request.OffsetAbsoluteLimitStart.Count));
             return Task.FromResult(new SEMCfgOffsetAbsoluteLimitArrayResponse { Status = status });
         }
 
@@ -1894,7 +1894,7 @@ namespace GrpcServer
         public override Task<SEMCfgOffsetBandwidthIntegralArrayResponse> SEMCfgOffsetBandwidthIntegralArray(SEMCfgOffsetBandwidthIntegralArrayRequest request, ServerCallContext context)
         {
             var handle = Handle(request.Instrument);
-            int status = Check(handle, RFmxLteMXNativeMethods.SemConfigureOffsetBandwidthIntegralArray(handle, request.SelectorString, Arr(request.OffsetBandwidthIntegral), request.OffsetBandwidthIntegral.Count));
+            int status = Check(handle, RFmxLteMXNativeMethods.SemConfigureOffsetBandwidthIntegralArray(handle, request.SelectorString, ToArrayOrNull(request.OffsetBandwidthIntegral), request.OffsetBandwidthIntegral.Count));
             return Task.FromResult(new SEMCfgOffsetBandwidthIntegralArrayResponse { Status = status });
         }
 
@@ -1910,7 +1910,7 @@ namespace GrpcServer
         public override Task<SEMCfgOffsetFrequencyArrayResponse> SEMCfgOffsetFrequencyArray(SEMCfgOffsetFrequencyArrayRequest request, ServerCallContext context)
         {
             var handle = Handle(request.Instrument);
-            int status = Check(handle, RFmxLteMXNativeMethods.SemConfigureOffsetFrequencyArray(handle, request.SelectorString, Arr(request.OffsetStartFrequency), Arr(request.OffsetStopFrequency), Arr(request.OffsetSideband), request.OffsetStartFrequency.Count));
+            int status = Check(handle, RFmxLteMXNativeMethods.SemConfigureOffsetFrequencyArray(handle, request.SelectorString, ToArrayOrNull(request.OffsetStartFrequency), ToArrayOrNull(request.OffsetStopFrequency), ToArrayOrNull(request.OffsetSideband), request.OffsetStartFrequency.Count));
             return Task.FromResult(new SEMCfgOffsetFrequencyArrayResponse { Status = status });
         }
 
@@ -1926,7 +1926,7 @@ namespace GrpcServer
         public override Task<SEMCfgOffsetLimitFailMaskArrayResponse> SEMCfgOffsetLimitFailMaskArray(SEMCfgOffsetLimitFailMaskArrayRequest request, ServerCallContext context)
         {
             var handle = Handle(request.Instrument);
-            int status = Check(handle, RFmxLteMXNativeMethods.SemConfigureOffsetLimitFailMaskArray(handle, request.SelectorString, Arr(request.LimitFailMask), request.LimitFailMask.Count));
+            int status = Check(handle, RFmxLteMXNativeMethods.SemConfigureOffsetLimitFailMaskArray(handle, request.SelectorString, ToArrayOrNull(request.LimitFailMask), request.LimitFailMask.Count));
             return Task.FromResult(new SEMCfgOffsetLimitFailMaskArrayResponse { Status = status });
         }
 
@@ -1942,7 +1942,7 @@ namespace GrpcServer
         public override Task<SEMCfgOffsetRBWFilterArrayResponse> SEMCfgOffsetRBWFilterArray(SEMCfgOffsetRBWFilterArrayRequest request, ServerCallContext context)
         {
             var handle = Handle(request.Instrument);
-            int status = Check(handle, RFmxLteMXNativeMethods.SemConfigureOffsetRbwFilterArray(handle, request.SelectorString, Arr(request.OffsetRbw), Arr(request.OffsetRbwFilterType), request.OffsetRbw.Count));
+            int status = Check(handle, RFmxLteMXNativeMethods.SemConfigureOffsetRbwFilterArray(handle, request.SelectorString, ToArrayOrNull(request.OffsetRbw), ToArrayOrNull(request.OffsetRbwFilterType), request.OffsetRbw.Count));
             return Task.FromResult(new SEMCfgOffsetRBWFilterArrayResponse { Status = status });
         }
 
@@ -1958,7 +1958,7 @@ namespace GrpcServer
         public override Task<SEMCfgOffsetRelativeLimitArrayResponse> SEMCfgOffsetRelativeLimitArray(SEMCfgOffsetRelativeLimitArrayRequest request, ServerCallContext context)
         {
             var handle = Handle(request.Instrument);
-            int status = Check(handle, RFmxLteMXNativeMethods.SemConfigureOffsetRelativeLimitArray(handle, request.SelectorString, Arr(request.RelativeLimitStart), Arr(request.RelativeLimitStop), request.RelativeLimitStart.Count));
+            int status = Check(handle, RFmxLteMXNativeMethods.SemConfigureOffsetRelativeLimitArray(handle, request.SelectorString, ToArrayOrNull(request.RelativeLimitStart), ToArrayOrNull(request.RelativeLimitStop), request.RelativeLimitStart.Count));
             return Task.FromResult(new SEMCfgOffsetRelativeLimitArrayResponse { Status = status });
         }
 

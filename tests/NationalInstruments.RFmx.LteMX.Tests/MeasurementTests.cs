@@ -34,9 +34,9 @@ namespace NationalInstruments.RFmx.LteMX.Tests
 
             modAcc.FetchCompositeEvm("", 10, out evm, out _, out _, out int symbol, out _, out _);
             Assert.Equal((Rig.Mean, Rig.I.Length), (evm, symbol));
-            double[] rms = null, peak = null, error = null;
+            double[] rms = null, peak = null, frequencyError = null;
             int[] symbols = null, subcarriers = null, slots = null;
-            modAcc.FetchCompositeEvmArray("", 10, ref rms, ref peak, ref error, ref symbols, ref subcarriers, ref slots);
+            modAcc.FetchCompositeEvmArray("", 10, ref rms, ref peak, ref frequencyError, ref symbols, ref subcarriers, ref slots);
             Rig.IsArray(rms);
             Assert.Equal(new[] { 1, 2, 3, 6 }, slots);
             ComplexSingle[] constellation = null;
