@@ -61,17 +61,14 @@ namespace NationalInstruments.RFmx.LteMX.Internal
                 spectralFlatnessService.SetStartFrequencyNoChangedEvent(x0);
                 spectralFlatnessService.SetFrequencyIncrementNoChangedEvent(dx);
                 spectralFlatnessService.OnChanged(0, spectralFlatness.SampleCount, SpectrumChangeType.Recreate);
-                // The masks get their start frequency, increment and change notification only when
-                // the trace holds samples; with zero samples only the flatness trace is notified.
-                if (actualArraySize > 0)
-                {
-                    spectralFlatnessLowerMaskService.SetStartFrequencyNoChangedEvent(x0);
-                    spectralFlatnessLowerMaskService.SetFrequencyIncrementNoChangedEvent(dx);
-                    spectralFlatnessLowerMaskService.OnChanged(0, spectralFlatnessLowerMask.SampleCount, SpectrumChangeType.Recreate);
-                    spectralFlatnessUpperMaskService.SetStartFrequencyNoChangedEvent(x0);
-                    spectralFlatnessUpperMaskService.SetFrequencyIncrementNoChangedEvent(dx);
-                    spectralFlatnessUpperMaskService.OnChanged(0, spectralFlatnessUpperMask.SampleCount, SpectrumChangeType.Recreate);
-                }
+                // The masks were reloaded above, so they get the same axis and notification even
+                // when the trace holds no samples.
+                spectralFlatnessLowerMaskService.SetStartFrequencyNoChangedEvent(x0);
+                spectralFlatnessLowerMaskService.SetFrequencyIncrementNoChangedEvent(dx);
+                spectralFlatnessLowerMaskService.OnChanged(0, spectralFlatnessLowerMask.SampleCount, SpectrumChangeType.Recreate);
+                spectralFlatnessUpperMaskService.SetStartFrequencyNoChangedEvent(x0);
+                spectralFlatnessUpperMaskService.SetFrequencyIncrementNoChangedEvent(dx);
+                spectralFlatnessUpperMaskService.OnChanged(0, spectralFlatnessUpperMask.SampleCount, SpectrumChangeType.Recreate);
             }
             return errorCode;
         }

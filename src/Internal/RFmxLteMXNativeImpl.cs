@@ -3234,17 +3234,14 @@ namespace NationalInstruments.RFmx.LteMX.Internal
                 piSpectralFlatnessCOMService.SetStartFrequencyNoChangedEvent( resultStartFrequency );
                 piSpectralFlatnessCOMService.SetFrequencyIncrementNoChangedEvent( resultFrequencyIncrement );
                 piSpectralFlatnessCOMService.OnChanged( 0, spectralFlatness.SampleCount, SpectrumChangeType.StartFrequency | SpectrumChangeType.FrequencyIncrement | SpectrumChangeType.Data );
-                // When no mask points are returned, the mask spectra get no timing and no change
-                // event. Only the flatness trace is signalled.
-                if( result2ArraySize > 0 )
-                {
-                    piSpectralFlatnessLowerMaskCOMService.SetStartFrequencyNoChangedEvent( resultStartFrequency );
-                    piSpectralFlatnessLowerMaskCOMService.SetFrequencyIncrementNoChangedEvent( resultFrequencyIncrement );
-                    piSpectralFlatnessLowerMaskCOMService.OnChanged( 0, spectralFlatnessLowerMask.SampleCount, SpectrumChangeType.StartFrequency | SpectrumChangeType.FrequencyIncrement | SpectrumChangeType.Data );
-                    piSpectralFlatnessUpperMaskCOMService.SetStartFrequencyNoChangedEvent( resultStartFrequency );
-                    piSpectralFlatnessUpperMaskCOMService.SetFrequencyIncrementNoChangedEvent( resultFrequencyIncrement );
-                    piSpectralFlatnessUpperMaskCOMService.OnChanged( 0, spectralFlatnessUpperMask.SampleCount, SpectrumChangeType.StartFrequency | SpectrumChangeType.FrequencyIncrement | SpectrumChangeType.Data );
-                }
+                // The mask buffers were requested above, so the masks get the same timing and
+                // change event even when no mask points are returned.
+                piSpectralFlatnessLowerMaskCOMService.SetStartFrequencyNoChangedEvent( resultStartFrequency );
+                piSpectralFlatnessLowerMaskCOMService.SetFrequencyIncrementNoChangedEvent( resultFrequencyIncrement );
+                piSpectralFlatnessLowerMaskCOMService.OnChanged( 0, spectralFlatnessLowerMask.SampleCount, SpectrumChangeType.StartFrequency | SpectrumChangeType.FrequencyIncrement | SpectrumChangeType.Data );
+                piSpectralFlatnessUpperMaskCOMService.SetStartFrequencyNoChangedEvent( resultStartFrequency );
+                piSpectralFlatnessUpperMaskCOMService.SetFrequencyIncrementNoChangedEvent( resultFrequencyIncrement );
+                piSpectralFlatnessUpperMaskCOMService.OnChanged( 0, spectralFlatnessUpperMask.SampleCount, SpectrumChangeType.StartFrequency | SpectrumChangeType.FrequencyIncrement | SpectrumChangeType.Data );
             }
             return status;
         }

@@ -27,7 +27,8 @@ namespace NationalInstruments.RFmx.LteMX.Tests
         public void ModAccResultsComeFromTheRecord()
         {
             using RFmxInstrMX instr = Rig.Open();
-            RFmxLteMXModAccResults modAcc = Rig.Analyzed(instr).ModAcc.Results;
+            RFmxLteMX lte = Rig.Analyzed(instr);
+            RFmxLteMXModAccResults modAcc = lte.ModAcc.Results;
             Assert.Equal(0, modAcc.GetMeanRmsCompositeEvm("", out double evm));
             Assert.Equal(0, modAcc.GetPeakCompositeEvmSlotIndex("", out int slot));
             Assert.Equal((Rig.Mean, Rig.I.Length), (evm, slot));
@@ -49,6 +50,7 @@ namespace NationalInstruments.RFmx.LteMX.Tests
             modAcc.FetchSpectralFlatnessTrace("", 10, ref flatness, ref lower, ref upper);
             Rig.IsSpectrum(flatness);
             Rig.IsSpectrum(upper);
+            Rig.AnalyzeEmptyRecordAndFetchFlatness(lte, ref flatness, ref lower, ref upper);
         }
 
         [Fact]

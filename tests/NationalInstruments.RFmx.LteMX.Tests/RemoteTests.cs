@@ -38,6 +38,10 @@ namespace NationalInstruments.RFmx.LteMX.Tests
                 Assert.Equal(new float[] { 1, 3, 5 }, trace.GetRawData());
                 Assert.Equal(1.5, trace.PrecisionTiming.TimeOffset.TotalSeconds);
                 Assert.Equal(0.5, trace.PrecisionTiming.SampleInterval.TotalSeconds);
+                Spectrum<float> flatness = null, lower = null, upper = null;
+                lte.ModAcc.Results.FetchSpectralFlatnessTrace("", 10.0, ref flatness, ref lower, ref upper);
+                Assert.Equal(new float[] { 1, 3, 5 }, lower.GetData());
+                Rig.AnalyzeEmptyRecordAndFetchFlatness(lte, ref flatness, ref lower, ref upper);
                 lte.Dispose();
             }
         }

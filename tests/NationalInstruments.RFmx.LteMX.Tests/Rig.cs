@@ -62,6 +62,21 @@ namespace NationalInstruments.RFmx.LteMX.Tests
             Assert.Equal(increment, spectrum.FrequencyIncrement);
         }
 
+        /// <summary>
+        /// A record with no samples empties the spectra already filled, and the masks, like the
+        /// flatness trace, take the new record's frequency axis.
+        /// </summary>
+        internal static void AnalyzeEmptyRecordAndFetchFlatness(RFmxLteMX lte, ref Spectrum<float> flatness, ref Spectrum<float> lower, ref Spectrum<float> upper)
+        {
+            ComplexWaveform<ComplexSingle> empty = new ComplexWaveform<ComplexSingle>(new ComplexSingle[0], PrecisionWaveformTiming.CreateWithRegularInterval(new PrecisionTimeSpan(2 * Dx), new PrecisionTimeSpan(2 * X0)));
+            Assert.Equal(0, lte.AnalyzeIQ("", "", empty, true, out _));
+            Assert.Equal(0, lte.ModAcc.Results.FetchSpectralFlatnessTrace("", 10, ref flatness, ref lower, ref upper));
+            foreach (Spectrum<float> spectrum in new[] { flatness, lower, upper })
+            {
+                Assert.Equal((0, 2 * X0, 2 * Dx), (spectrum.SampleCount, spectrum.StartFrequency, spectrum.FrequencyIncrement));
+            }
+        }
+
         /// <summary>The call fails with the driver's description and code.</summary>
         internal static void Fails(int code, string description, Action call)
         {
